@@ -1,0 +1,91 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ESRI.ArcGIS.SurveyExt
+{
+	/// <summary>
+	/// Implementation of ESRI.ArcGIS.SurveyExt.UpgradeSurveyDatasetCmdClass
+	/// </summary>
+	[
+	 ComImport,
+	 Guid("4ED612FE-423A-48F8-91B4-890CB72A6F09"),
+	 TypeLibType(TypeLibTypeFlags.FCanCreate),
+	 ClassInterface(ClassInterfaceType.None)
+	]
+	public class UpgradeSurveyDatasetCmdClass : ESRI.ArcGIS.SystemUI.ICommand, UpgradeSurveyDatasetCmd
+	{
+		public virtual extern bool Enabled
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern bool Checked
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern string Name
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern string Caption
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern string Tooltip
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern string Message
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern int HelpContextID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern int Bitmap
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
+			get;
+		}
+
+		public virtual extern string Category
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void OnCreate([In, MarshalAs(UnmanagedType.IDispatch)] object hook);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void OnClick();
+	}
+}

@@ -1,0 +1,9 @@
+using ESRI.ArcGIS.SurveyExt;
+using ESRI.ArcGIS.Framework;
+
+namespace ESRI.ArcGIS.SurveyExt
+{
+    public interface SurveyLockingPP
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ESRI.ArcGIS.SurveyExt;
+
+namespace ESRI.ArcGIS.SurveyExt
+{
+    public interface SurveyManagerDlg
+    {
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ESRI.ArcGIS.Framework;
+using ESRI.ArcGIS.Display;
+
+namespace ESRI.ArcGIS.SurveyExt
+{
+	[ComImport]
+	[Guid("92813790-1AFE-11D5-BAF5-CAD001000000")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class SchemaWhereClausePPClass : SchemaWhereClausePP, IPropertyPage
+	{
+		#region class members
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void SetPageSite([MarshalAs(UnmanagedType.Interface), In] IPropertyPageSite pPageSite);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Activate([ComAliasName("ESRI.ArcGIS.Framework.wireHWND"), In] ref _RemotableHandle hWndParent, [In] ref tagRECT pRect, [In] int bModal);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Deactivate();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void GetPageInfo(out tagPROPPAGEINFO pPageInfo);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void SetObjects([In] uint cObjects, [MarshalAs(UnmanagedType.IUnknown), In] ref object ppUnk);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Show([In] uint nCmdShow);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Move([In] ref tagRECT pRect);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void IsPageDirty();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Apply();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Help([MarshalAs(UnmanagedType.LPWStr), In] string pszHelpDir);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
+
+		#endregion
+	}
+}

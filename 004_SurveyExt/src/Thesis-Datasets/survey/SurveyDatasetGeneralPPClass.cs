@@ -1,0 +1,41 @@
+using System.Runtime.CompilerServices;
+
+
+using System.Runtime.InteropServices;
+
+
+using ESRI.ArcGIS.Display;
+
+
+using ESRI.ArcGIS.Framework;
+
+
+namespace ESRI.ArcGIS.SurveyExt {
+[ComImport, Guid("F60860FF-5C43-11D4-BA2E-AC5866000000")]
+[ClassInterface(ClassInterfaceType.None)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+public class SurveyDatasetGeneralPPClass : SurveyDatasetGeneralPP, IPropertyPage {
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void SetPageSite([In, MarshalAs(UnmanagedType.Interface)] IPropertyPageSite pPageSite);
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void Activate([In, ComAliasName("ESRI.ArcGIS.Framework.wireHWND")] ref _RemotableHandle hWndParent, [In] ref tagRECT pRect, [In] int bModal);
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void Deactivate();
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void GetPageInfo(out tagPROPPAGEINFO pPageInfo);
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void SetObjects([In] uint cObjects, [In, MarshalAs(UnmanagedType.IUnknown)] ref object ppUnk);
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void Show([In] uint nCmdShow);
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void Move([In] ref tagRECT pRect);
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void IsPageDirty();
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void Apply();
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
+[MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
+}
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ESRI.ArcGIS.SurveyExt
+{
+	[ComImport]
+	[Guid("d4e8c674-719a-11d5-bb43-00d0590c1e5c")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class RegisterAsVersionedCmdClass : ESRI.ArcGIS.SurveyExt.RegisterAsVersionedCmd, ESRI.ArcGIS.SystemUI.ICommand
+	{
+		public virtual extern bool Enabled
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern bool Checked
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern string Name
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern string Caption
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern string Tooltip
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern string Message
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern int HelpContextID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern int Bitmap
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
+			get;
+		}
+
+		public virtual extern string Category
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void OnCreate([In, MarshalAs(UnmanagedType.IDispatch)] object hook);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void OnClick();
+	}
+}

@@ -1,0 +1,10 @@
+namespace ESRI.ArcGIS.SurveyPkgs
+{
+    public enum esriSurveyCOGOTraverseMeasType
+    {
+        
+        esriSurveyCOGOTraverseMeasTypeTraverse = 0,
+        
+        esriSurveyCOGOTraverseMeasTypeSideshot = 1,
+    }
+}

@@ -1,0 +1,119 @@
+using ESRI.ArcGIS.SurveyExt;
+using ESRI.ArcGIS.Geometry;
+using ESRI.ArcGIS.esriSystem;
+using ESRI.ArcGIS.Display;
+using ESRI.ArcGIS.Carto;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ESRI.ArcGIS.SystemUI;
+
+namespace ESRI.ArcGIS.SurveyPkgs
+{
+    [ComImport]
+    [Guid("57845416-1268-11D5-977D-00105A46CDDF")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class COGODeltaXYToolClass : COGODeltaXYTool, ESRI.ArcGIS.SurveyExt.ISurveyEditorTool, ESRI.ArcGIS.SurveyExt.ISurveyExplorerDetailView, ESRI.ArcGIS.SurveyExt.IMapTool, ESRI.ArcGIS.SurveyExt.IActiveObjectEditingState, ESRI.ArcGIS.SurveyExt.IActiveObjectDataState, ESRI.ArcGIS.SurveyExt.ISurveyEditorEvents
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyEditorToolSite Site, [In][MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyEditor Editor);
+        public virtual extern bool ReadOnly { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Init();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Shutdown();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+        public virtual extern string ObjectName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool SupportsNewObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool CanHandle([In][MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyObject Object);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool CanCreateNewObject();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ESRI.ArcGIS.SurveyExt.ISurveyObject CreateNewObject();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool CanCreateFeature();
+        public virtual extern bool CreateFeature { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ESRI.ArcGIS.esriSystem.IArray Output();
+        public virtual extern int hWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetInitialSize([In][Out] ref int Width);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool SetFocusFromContext();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool TranslateMnemonic([In] int KeyCode, [In] int Modifiers);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool HasSelection();
+        public virtual extern ESRI.ArcGIS.SurveyExt.IResultSetDef Selection { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetMapToolCategory([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Category);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetMapToolPriority();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Activate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Deactivate();
+        public virtual extern int AccelKeyCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetAccelKey([In] int Index, [In][Out] ref int VirtKeyCode);
+        public virtual extern int Bitmap { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
+        public virtual extern int Cursor { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnMouseDown([In] int Button, [In] int Modifiers, [In] int X, [In] int Y);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnMouseMove([In] int Button, [In] int Modifiers, [In] int X, [In] int Y);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnMouseUp([In] int Button, [In] int Modifiers, [In] int X, [In] int Y);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnDblClick();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnKeyDown([In] int VirtKeyCode, [In] int Modifiers);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnKeyUp([In] int VirtKeyCode, [In] int Modifiers);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool OnContextMenu([In] int X, [In] int Y);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh([In][ComAliasName("stdole.OLE_HANDLE")] int hDC);
+        public virtual extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectEditingState EditingState { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string EditingStateText { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectEditingState UpdateEditing();
+        public virtual extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectDataState DataState { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string DataStateText { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectDataState UpdateData();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void TargetSurveyChanged();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ActiveResultSetChanged();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ActiveObjectChanged();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ResultSetStackChanged();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnStartEditing();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnStopEditing([In] bool Save);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnSaveEdits();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnUndo();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnRedo();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnAbort();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ExplorerStateChanged();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void UOMFormatChanged([In] ESRI.ArcGIS.SurveyExt.esriSurveyUOMType Type);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SpatialReferenceChanged();
+    }
+}

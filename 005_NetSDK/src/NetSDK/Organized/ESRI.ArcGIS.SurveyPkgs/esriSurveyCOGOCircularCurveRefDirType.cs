@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ESRI.ArcGIS.SurveyPkgs
+{
+	[Guid("7EAD8E21-3D40-11D5-A01F-00104B4C8512")]
+	public enum esriSurveyCOGOCircularCurveRefDirType
+	{
+		esriSurveyCOGOCircularCurveRefDirTangent = 1,
+		esriSurveyCOGOCircularCurveRefDirChord,
+		esriSurveyCOGOCircularCurveRefDirCenter,
+	}
+}

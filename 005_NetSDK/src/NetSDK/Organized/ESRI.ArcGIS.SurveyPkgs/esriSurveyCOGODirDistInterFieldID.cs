@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ESRI.ArcGIS.SurveyPkgs
+{
+	[Guid("3B6EC083-19ED-11D5-9B64-00104B47DEC1")]
+	public enum esriSurveyCOGODirDistInterFieldID
+	{
+		esriSurveyCOGODirDistInterSolution = 0,
+	}
+}

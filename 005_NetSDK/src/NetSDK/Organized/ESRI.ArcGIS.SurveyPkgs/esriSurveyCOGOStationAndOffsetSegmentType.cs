@@ -1,0 +1,10 @@
+namespace ESRI.ArcGIS.SurveyPkgs
+{
+	public enum esriSurveyCOGOStationAndOffsetSegmentType
+	{
+		esriSurveyCOGOStationAndOffestSegmentDist = 1,
+		esriSurveyCOGOStationAndOffestSegmentDeltaAngle,
+		esriSurveyCOGOStationAndOffestSegmentChord,
+		esriSurveyCOGOStationAndOffestSegmentTangent,
+	}
+}

@@ -1,0 +1,348 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+using ESRI.ArcGIS;
+using ESRI.ArcGIS.Geodatabase;
+using ESRI.ArcGIS.Geometry;
+using ESRI.ArcGIS.SurveyExt;
+
+namespace ESRI.ArcGIS.SurveyPkgs
+{
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("5851C02F-1217-4A5F-8C69-808EA360BE6A")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class COGOStationAndOffsetClass_2 : COGOStationAndOffset, ICOGOStationAndOffset, IComputation, ISurveyObject, ICOGOObject
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void AddSegment([In] int Ndx, [In] esriSurveyCOGOStationAndOffsetSegmentType SegType, [In, MarshalAs(UnmanagedType.Struct)] object SegmentOrValue, [In, MarshalAs(UnmanagedType.Struct)] object Offset, [In, MarshalAs(UnmanagedType.Interface)] ISurveyPoint StationPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void RemoveSegment([In] int Ndx);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void RemoveAllSegments();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void UpdateSegment([In] int lNdx, [In] esriSurveyCOGOStationAndOffsetSegmentType SegType, [In, MarshalAs(UnmanagedType.Struct)] object SegmentOrValue, [In, MarshalAs(UnmanagedType.Struct)] object Offset, [In, MarshalAs(UnmanagedType.Interface)] ISurveyPoint StationPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object GetSegment([In] int Ndx, [In, Out] ref esriSurveyCOGOStationAndOffsetSegmentType SegType);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object GetOffset([In] int Ndx);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object GetStationingLength([In] int Ndx);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern ISurveyPoint GetStationPoint([In] int Ndx);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int QueryStationingCount([In] esriSurveyCOGOStationAndOffsetSegmentType SegType, [In, MarshalAs(UnmanagedType.Struct)] object Value);
+
+		public virtual extern esriSurveyObjectType SurveyObjectType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern IGeometryDef GeometryDef
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		public virtual extern ISurveyClass SurveyClass
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		public virtual extern ISurvey Survey
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		public virtual extern IEnumSurvey SurveyReferences
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object get_Value([In] int Index);
+
+		public virtual extern int ID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern int SurveyClassID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern int SurveyID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern int LatestModified
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Store();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool IsNew();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool IsDeleted();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool IsDirty();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool IsReferenced([In, MarshalAs(UnmanagedType.Interface)] ISurvey Survey);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool IsLocked();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern IEnumRel get_Rels([In] esriSurveyObjectType Type, [In] int Role);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern IEnumRelData get_RelsData([In] esriSurveyObjectType Type, [In] int Role);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern IEnumSurveyObject get_RelObjects([In] esriSurveyObjectType Type, [In] int Role);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern ISurveyObject get_RelObject([In] int ObjID, [In] int ClassID);
+
+		public virtual extern int LatestComputed
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern IEnumSurveyObject ParentComputations
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		public virtual extern IEnumSurveyObject ChildComputations
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int CheckState([In] int StateMask);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern esriSurveyComputationStateFlag Compute([In, MarshalAs(UnmanagedType.Interface)] ISurveyObjectSet ModObjs);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void SetComputed();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool IsOutOfDate();
+
+		extern esriSurveyObjectType ISurveyObject.SurveyObjectType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern IGeometryDef ISurveyObject.GeometryDef
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern ISurveyClass ISurveyObject.SurveyClass
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern ISurvey ISurveyObject.Survey
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern IEnumSurvey ISurveyObject.SurveyReferences
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void ISurveyObject.set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		extern object ISurveyObject.get_Value([In] int Index);
+
+		extern int ISurveyObject.ID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern int ISurveyObject.SurveyClassID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern int ISurveyObject.SurveyID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern int ISurveyObject.LatestModified
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void ISurveyObject.Store();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void ISurveyObject.Delete();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern bool ISurveyObject.IsNew();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern bool ISurveyObject.IsDeleted();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern bool ISurveyObject.IsDirty();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern bool ISurveyObject.IsReferenced([In, MarshalAs(UnmanagedType.Interface)] ISurvey Survey);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern bool ISurveyObject.IsLocked();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern IEnumRel ISurveyObject.get_Rels([In] esriSurveyObjectType Type, [In] int Role);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern IEnumRelData ISurveyObject.get_RelsData([In] esriSurveyObjectType Type, [In] int Role);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern IEnumSurveyObject ISurveyObject.get_RelObjects([In] esriSurveyObjectType Type, [In] int Role);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		extern ISurveyObject ISurveyObject.get_RelObject([In] int ObjID, [In] int ClassID);
+	}
+	
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("52510D08-C351-4AF0-B67C-B6D893DB6D2B")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class COGOStationAndOffsetQueryDefViewClass : COGOStationAndOffsetQueryDefView, ISurveyQueryDefView
+	{
+		public virtual extern string Name
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		public virtual extern int hWnd
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern int Bitmap
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("stdole.OLE_HANDLE")]
+			get;
+		}
+
+		public virtual extern bool ReadOnly
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		public virtual extern string ObjectName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool CanHandle([In, MarshalAs(UnmanagedType.Interface)] ISurveyDataset SurveyDataset);
+
+		public virtual extern ISurveyDataset SurveyDataset
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		public virtual extern int ClassCount
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern ISurveyClass get_Class([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool GetClassFilter([In] int Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string WhereClause);
+	}
+}

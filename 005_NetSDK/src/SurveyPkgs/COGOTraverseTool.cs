@@ -1,0 +1,191 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ESRI.ArcGIS.Geometry;
+using ESRI.ArcGIS.Display;
+using ESRI.ArcGIS.Carto;
+using ESRI.ArcGIS.SurveyExt;
+using ESRI.ArcGIS.Editor;
+using ESRI.ArcGIS.esriSystem;
+
+
+namespace ESRI.ArcGIS.SurveyPkgs
+{
+    [ComImport]
+    [Guid("2BE385E2-4912-11D5-9BB5-00104B47DEC1")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class COGOTraverseToolClass : COGOTraverseTool, ISurveyEditorTool, ISurveyExplorerDetailView, IMapTool, IActiveObjectEditingState, IActiveObjectDataState
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Create([In, MarshalAs(UnmanagedType.Interface)] ISurveyEditorToolSite Site, [In, MarshalAs(UnmanagedType.Interface)] ISurveyEditor Editor);
+
+        public virtual extern bool ReadOnly
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Init();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Shutdown();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        public virtual extern string ObjectName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool SupportsNewObject();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool CanHandle([In, MarshalAs(UnmanagedType.Interface)] ISurveyObject Object);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool CanCreateNewObject();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISurveyObject CreateNewObject();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool CanCreateFeature();
+
+        public virtual extern bool CreateFeature
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IArray Output();
+
+        public virtual extern int hWnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetInitialSize([In, Out] ref int Width);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool SetFocusFromContext();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool TranslateMnemonic([In] int KeyCode, [In] int Modifiers);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool HasSelection();
+
+        public virtual extern IResultSetDef Selection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetMapToolCategory([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Category);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetMapToolPriority();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Activate();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Deactivate();
+
+        public virtual extern int AccelKeyCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetAccelKey([In] int Index, [In, Out] ref int VirtKeyCode);
+
+        public virtual extern int Bitmap
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_HANDLE")]
+            get;
+        }
+
+        public virtual extern int Cursor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_HANDLE")]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnMouseDown([In] int Button, [In] int Modifiers, [In] int X, [In] int Y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnMouseMove([In] int Button, [In] int Modifiers, [In] int X, [In] int Y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnMouseUp([In] int Button, [In] int Modifiers, [In] int X, [In] int Y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnDblClick();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnKeyDown([In] int VirtKeyCode, [In] int Modifiers);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnKeyUp([In] int VirtKeyCode, [In] int Modifiers);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool OnContextMenu([In] int X, [In] int Y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh([In, ComAliasName("stdole.OLE_HANDLE")] int hDC);
+
+        public virtual extern esriSurveyObjectEditingState EditingState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        public virtual extern string EditingStateText
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern esriSurveyObjectEditingState UpdateEditing();
+
+        public virtual extern esriSurveyObjectDataState DataState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        public virtual extern string DataStateText
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern esriSurveyObjectDataState UpdateData();
+    }
+}

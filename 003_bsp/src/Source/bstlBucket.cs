@@ -133,7 +133,7 @@ namespace AxialGenerator
             m_application = hook as IApplication;
             ESRI.ArcGIS.esriSystem.UID uid = new ESRI.ArcGIS.esriSystem.UIDClass();
             uid.Value = "AxialGenerator.AxGenExtension";
-            ESRI.ArcGIS.Framework.IExtension extension = m_application.FindExtensionByCLSID(uid);
+            ESRI.ArcGIS.esriSystem.IExtension extension = m_application.FindExtensionByCLSID(uid);
             m_EConfig = extension as ESRI.ArcGIS.esriSystem.IExtensionConfig;
         }
 
@@ -350,7 +350,7 @@ namespace AxialGenerator
 
                 IPointCollection pPtColl = plgGeo as IPointCollection;
                 for (int i = 0; i < pPtColl.PointCount; i++)
-                    m_bukcetPntsList.Add(drawPoint(m_act, pPtColl.Point[i]));
+                    m_bukcetPntsList.Add(drawPoint(m_act, pPtColl.get_Point(i)));
                 //draw the ray
                 if( m_CurrLn != null && m_CurrLn.Length>0)
                     {

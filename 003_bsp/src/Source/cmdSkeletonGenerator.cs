@@ -104,7 +104,7 @@ namespace AxialGenerator
             m_application = hook as IApplication;
             ESRI.ArcGIS.esriSystem.UID uid = new ESRI.ArcGIS.esriSystem.UIDClass();
             uid.Value = "AxialGenerator.AxGenExtension";
-            ESRI.ArcGIS.Framework.IExtension extension = m_application.FindExtensionByCLSID(uid);
+            ESRI.ArcGIS.esriSystem.IExtension extension = m_application.FindExtensionByCLSID(uid);
             m_EConfig = extension as ESRI.ArcGIS.esriSystem.IExtensionConfig;
         }
 

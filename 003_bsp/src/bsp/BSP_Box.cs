@@ -11,7 +11,7 @@ using ESRI.ArcGIS.DataSourcesRaster;
 using ESRI.ArcGIS.Framework;
 using ESRI.ArcGIS.Location;
 using ESRI.ArcGIS.SpatialAnalyst;
-using ESRI.ArcGIS.Geoanalyst;
+using ESRI.ArcGIS.GeoAnalyst;
 
 namespace AxialGenerator
 {

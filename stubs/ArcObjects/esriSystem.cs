@@ -1,0 +1,15 @@
+// Stand-in for the ArcObjects esriSystem library (ArcGIS is not on these machines), written from the callers in this project.
+namespace ESRI.ArcGIS.esriSystem
+{
+    public interface UID { object Value { get; set; } }
+    /// <summary>Identifies a component by its ProgID.</summary>
+    public class UIDClass : UID { public object Value { get; set; } }
+    public interface IClone { IClone Clone(); }
+    public enum esriExtensionState { esriESEnabled = 1, esriESDisabled = 2, esriESUnavailable = 4 }
+    public interface IExtension { string Name { get; } void Startup(ref object initializationData); void Shutdown(); }
+    public interface IExtensionConfig { string ProductName { get; } string Description { get; } esriExtensionState State { get; set; } }
+    public interface IStatusBar { string get_Message(int pane); void set_Message(int pane, string message); }
+    public interface IStepProgressor { int MinRange { get; set; } int MaxRange { get; set; } int Position { get; set; } string Message { get; set; } void Step(); }
+    public interface ITrackCancel { bool CancelOnClick { get; set; } bool Continue(); }
+    public struct tagRECT { public int left; public int top; public int right; public int bottom; }
+}

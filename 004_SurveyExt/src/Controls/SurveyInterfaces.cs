@@ -88,10 +88,10 @@ namespace ESRI.ArcGIS.SurveyExt
 		}
 
 		[return: MarshalAs(UnmanagedType.Interface)]
-		ESRI.ArcGIS.esriSystem.UID GetFieldSR([In]int Index, [In, Out, MarshalAs(UnmanagedType.Interface)]ref ESRI.ArcGIS.Geodatabase.IScalarReference ScalarReference);
+		ESRI.ArcGIS.esriSystem.UID GetFieldSR([In]int Index, [In, Out, MarshalAs(UnmanagedType.Interface)]ref IScalarReference ScalarReference);
 
 		[return: MarshalAs(UnmanagedType.Interface)]
-		ESRI.ArcGIS.Geodatabase.IRoleDomain GetRel([In]int Index, [In, Out, MarshalAs(UnmanagedType.Interface)]ref ISurveyClassDef DestSurveyClassDef);
+		IRoleDomain GetRel([In]int Index, [In, Out, MarshalAs(UnmanagedType.Interface)]ref ISurveyClassDef DestSurveyClassDef);
 
 		int IndexCount
 		{
@@ -116,11 +116,11 @@ namespace ESRI.ArcGIS.SurveyExt
 			get;
 		}
 
-		void SetRel([In] int Index, [In, MarshalAs(UnmanagedType.Interface)]ISurveyClassDef DestSurveyClassDef, [In, MarshalAs(UnmanagedType.Interface)]ESRI.ArcGIS.Geodatabase.IRoleDomain RoleDomain);
+		void SetRel([In] int Index, [In, MarshalAs(UnmanagedType.Interface)]ISurveyClassDef DestSurveyClassDef, [In, MarshalAs(UnmanagedType.Interface)]IRoleDomain RoleDomain);
 
 		void set_Index([In] int Pos, [In, MarshalAs(UnmanagedType.Interface)]ESRI.ArcGIS.Geodatabase.IIndex p1);
 
-		void SetFieldSR([In] int Index, [In, MarshalAs(UnmanagedType.Interface)]ESRI.ArcGIS.Geodatabase.IScalarReference ScalarReference, [In, MarshalAs(UnmanagedType.Interface)]ESRI.ArcGIS.esriSystem.UID UOMCatID);
+		void SetFieldSR([In] int Index, [In, MarshalAs(UnmanagedType.Interface)]IScalarReference ScalarReference, [In, MarshalAs(UnmanagedType.Interface)]ESRI.ArcGIS.esriSystem.UID UOMCatID);
 
 		void Assign([In, MarshalAs(UnmanagedType.Interface)]ISurveyClassDef OtherDef);
 		#endregion
@@ -251,14 +251,14 @@ namespace ESRI.ArcGIS.SurveyExt
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ISurveyCoordinateUnitDef
 	{
-		ESRI.ArcGIS.Geodatabase.IScalarReference PlanarUnit
+		IScalarReference PlanarUnit
 		{
 			[DispId(1610678272)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
-		ESRI.ArcGIS.Geodatabase.IScalarReference HeightUnit
+		IScalarReference HeightUnit
 		{
 			[DispId(1610678273)]
 			[return: MarshalAs(UnmanagedType.Interface)]
@@ -272,7 +272,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ISurveyCoordinateUnitDefEdit
 	{
-		ESRI.ArcGIS.Geodatabase.IScalarReference PlanarUnit
+		IScalarReference PlanarUnit
 		{
 			[DispId(1610678272)]
 			[param: In]
@@ -280,7 +280,7 @@ namespace ESRI.ArcGIS.SurveyExt
 			set;
 		}
 
-		ESRI.ArcGIS.Geodatabase.IScalarReference HeightUnit
+		IScalarReference HeightUnit
 		{
 			[DispId(1610678273)]
 			[param: In]

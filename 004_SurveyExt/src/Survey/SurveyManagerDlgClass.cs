@@ -26,5 +26,6 @@ namespace ESRI.ArcGIS.SurveyExt
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void DoModal([In] int ParentWindow);
+        public virtual extern event ISurveyManagerEvents_SelectionChangedEventHandler SelectionChanged;
     }
 }

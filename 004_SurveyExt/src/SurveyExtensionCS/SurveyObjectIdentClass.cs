@@ -64,5 +64,9 @@ namespace ESRI.ArcGIS.SurveyExt
         [DispId(30)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_Text([In] bool IncludeHiddenFields);
+        public virtual extern event ISurveyObjectIdentEvents_ClassSelectionChangedEventHandler ClassSelectionChanged;
+        public virtual extern event ISurveyObjectIdentEvents_FieldChangedEventHandler FieldChanged;
+        public virtual extern event ISurveyObjectIdentEvents_EnterFocusEventHandler EnterFocus;
+        public virtual extern event ISurveyObjectIdentEvents_KillFocusEventHandler KillFocus;
     }
 }

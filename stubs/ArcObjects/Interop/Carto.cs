@@ -1,4 +1,6 @@
 // Stand-in for the ArcGIS ESRI.ArcGIS.Carto library, written from the callers in this project.
+using System;
+using System.Runtime.InteropServices;
 using ESRI.ArcGIS.esriSystem;
 
 namespace ESRI.ArcGIS.Carto
@@ -20,7 +22,11 @@ namespace ESRI.ArcGIS.Carto
     public interface IIdentifyObj { }
     public interface IInvalidArea { }
     public interface ILabelEngineLayerProperties { }
-    public interface ILayerEvents { }
+    [Guid("BDA426B2-A692-11D2-A300-080009B6F22B")]
+    public interface ILayerEvents
+    {
+        void VisibilityChanged(bool a);
+    }
     public interface ILayerFactory
     {
         IEnumLayer LoadLayers();

@@ -5,7 +5,11 @@ using ESRI.ArcGIS.esriSystem;
 namespace ESRI.ArcGIS.Catalog
 {
     public interface IEnumGxObject { }
-    public interface IGxCachedObjects { }
+    public interface IGxCachedObjects
+    {
+        void LoadCachedObjects();
+        void ReleaseCachedObjects();
+    }
     public interface IGxCatalog { }
     public interface IGxDatabaseExtension
     {

@@ -33,5 +33,8 @@ namespace ESRI.ArcGIS.SurveyExt
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]
 		public virtual extern void Clear();
+		public virtual extern event IUOMControlEvents_ValueChangedEventHandler ValueChanged;
+		public virtual extern event IUOMControlEvents_EnterFocusEventHandler EnterFocus;
+		public virtual extern event IUOMControlEvents_KillFocusEventHandler KillFocus;
 	}
 }

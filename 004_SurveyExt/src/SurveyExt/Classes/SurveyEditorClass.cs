@@ -134,5 +134,18 @@ namespace ESRI.ArcGIS.SurveyExt
         [MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IScalarReference ScalarReferenceFromSpatialReference ([In, MarshalAs(UnmanagedType.Interface)] ISpatialReference SpatialReference, [In] bool Height);
+		public virtual extern event ISurveyEditorEvents_TargetSurveyChangedEventHandler TargetSurveyChanged;
+		public virtual extern event ISurveyEditorEvents_ActiveResultSetChangedEventHandler ActiveResultSetChanged;
+		public virtual extern event ISurveyEditorEvents_ActiveObjectChangedEventHandler ActiveObjectChanged;
+		public virtual extern event ISurveyEditorEvents_ResultSetStackChangedEventHandler ResultSetStackChanged;
+		public virtual extern event ISurveyEditorEvents_OnStartEditingEventHandler OnStartEditing;
+		public virtual extern event ISurveyEditorEvents_OnStopEditingEventHandler OnStopEditing;
+		public virtual extern event ISurveyEditorEvents_OnSaveEditsEventHandler OnSaveEdits;
+		public virtual extern event ISurveyEditorEvents_OnUndoEventHandler OnUndo;
+		public virtual extern event ISurveyEditorEvents_OnRedoEventHandler OnRedo;
+		public virtual extern event ISurveyEditorEvents_OnAbortEventHandler OnAbort;
+		public virtual extern event ISurveyEditorEvents_ExplorerStateChangedEventHandler ExplorerStateChanged;
+		public virtual extern event ISurveyEditorEvents_UOMFormatChangedEventHandler UOMFormatChanged;
+		public virtual extern event ISurveyEditorEvents_SpatialReferenceChangedEventHandler SpatialReferenceChanged;
 	}
 }

@@ -30,5 +30,7 @@ namespace ESRI.ArcGIS.SurveyExt
 
     [DispId(21)]
     public virtual extern bool IsBeingEdited();
+      public virtual extern event IPropertyEditEvents_PropertyModifiedEventHandler PropertyModified;
+      public virtual extern event IPropertyEditEvents_ValidatePropertyEventHandler ValidateProperty;
   }
 }

@@ -26,7 +26,7 @@ namespace ESRI.ArcGIS.SurveyExt
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ClearSubLayers();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DrawingPropsChanged();
+        extern void ISurveyLayer.DrawingPropsChanged();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern int get_Count();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
@@ -83,6 +83,9 @@ namespace ESRI.ArcGIS.SurveyExt
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
         public virtual extern int get_LargeSelectedImage();
+        public virtual extern event ILayerEventsEx_DrawingPropsChangedEventHandler DrawingPropsChanged;
+        public virtual extern event ILayerEventsEx_DataSourceChangedEventHandler DataSourceChanged;
+        public virtual extern event ILayerEvents_VisibilityChangedEventHandler VisibilityChanged;
     }
 
 

@@ -8,7 +8,7 @@ using ESRI.ArcGIS.Display;
 namespace ESRI.ArcGIS.SurveyExt
 {
 	#region IComputationDependencyEvents_EventProvider
-    internal sealed class IComputationDependencyEvents_EventProvider : IComputationDependencyEvents_Event, IDisposable
+    internal sealed partial class IComputationDependencyEvents_EventProvider : IComputationDependencyEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;

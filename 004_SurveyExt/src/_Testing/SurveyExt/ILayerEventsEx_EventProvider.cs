@@ -43,7 +43,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		}
 
 	}
-	internal sealed class ILayerEventsEx_EventProvider : ILayerEventsEx_Event, IDisposable
+	internal sealed partial class ILayerEventsEx_EventProvider : ILayerEventsEx_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;

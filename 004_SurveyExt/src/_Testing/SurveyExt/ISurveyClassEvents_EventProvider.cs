@@ -54,7 +54,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		}
 
 	}
-	internal sealed class ISurveyClassEvents_EventProvider : ISurveyClassEvents_Event, IDisposable
+	internal sealed partial class ISurveyClassEvents_EventProvider : ISurveyClassEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;

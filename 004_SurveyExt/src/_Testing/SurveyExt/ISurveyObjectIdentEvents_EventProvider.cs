@@ -65,7 +65,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		}
 
 	}
-	internal sealed class ISurveyObjectIdentEvents_EventProvider : ISurveyObjectIdentEvents_Event, IDisposable
+	internal sealed partial class ISurveyObjectIdentEvents_EventProvider : ISurveyObjectIdentEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;

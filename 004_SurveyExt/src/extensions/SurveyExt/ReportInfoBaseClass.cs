@@ -16,5 +16,6 @@ namespace ESRI.ArcGIS.SurveyExt
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool CreateXmlReport([In] bool AddEmptyTags, [In, Out, MarshalAs(UnmanagedType.IUnknown)] ref object XMLDoc);
+		public virtual extern event IReportInfoEvents_SourceObjectChangedEventHandler SourceObjectChanged;
 	}
 }

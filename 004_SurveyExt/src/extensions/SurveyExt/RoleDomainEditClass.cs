@@ -20,6 +20,15 @@ namespace ESRI.ArcGIS.SurveyExt
 		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IRoleDomainEdit.get_Value([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IRoleDomainEdit.set_Value([In] int Index, [In] int p1);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IRoleDomain.get_Value([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int FindValue([In] int Value);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -37,6 +37,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public virtual extern void Startup([In, MarshalAs(UnmanagedType.Struct)] ref object initializationData);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Shutdown();
+        public virtual extern event ISurveyAnalystEvents_NetworkSurveyChangedEventHandler NetworkSurveyChanged;
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F60860F7-5C43-11D4-BA2E-AC5866000000"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -48,5 +48,13 @@ namespace ESRI.ArcGIS.SurveyExt
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void InterfaceSupportsErrorInfo([In] ref Guid riid);
+		public virtual extern event ILinkConflictWindowEvents_OnWindowCreatedEventHandler OnWindowCreated;
+		public virtual extern event ILinkConflictWindowEvents_OnWindowDestroyedEventHandler OnWindowDestroyed;
+		public virtual extern event ILinkConflictWindowEvents_OnWindowRefreshedEventHandler OnWindowRefreshed;
+		public virtual extern event ILinkConflictWindowEvents_OnMouseMoveEventHandler OnMouseMove;
+		public virtual extern event ILinkConflictWindowEvents_OnMouseDownEventHandler OnMouseDown;
+		public virtual extern event ILinkConflictWindowEvents_OnMouseUpEventHandler OnMouseUp;
+		public virtual extern event ILinkConflictWindowEvents_OnKeyDownEventHandler OnKeyDown;
+		public virtual extern event ILinkConflictWindowEvents_OnKeyUpEventHandler OnKeyUp;
 	}
 }

@@ -21,7 +21,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		public virtual extern void Init([In, MarshalAs(UnmanagedType.Interface)] ISurveyRenderer Renderer);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void DrawingPropsChanged();
+		extern void ISurveySubLayer.DrawingPropsChanged();
 
 		public virtual extern string Name
 		{
@@ -110,5 +110,8 @@ namespace ESRI.ArcGIS.SurveyExt
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Draw([In] esriSystem.esriDrawPhase DrawPhase, [In, MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] esriSystem.ITrackCancel TrackCancel);
+		public virtual extern event ILayerEventsEx_DrawingPropsChangedEventHandler DrawingPropsChanged;
+		public virtual extern event ILayerEventsEx_DataSourceChangedEventHandler DataSourceChanged;
+		public virtual extern event ILayerEvents_VisibilityChangedEventHandler VisibilityChanged;
 	}
 }

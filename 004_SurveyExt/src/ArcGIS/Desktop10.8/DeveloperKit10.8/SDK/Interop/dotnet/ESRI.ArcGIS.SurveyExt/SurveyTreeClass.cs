@@ -37,5 +37,8 @@ namespace ESRI.ArcGIS.SurveyExt
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]
 		public virtual extern void SelectAllItems([In] bool Select);
+		public virtual extern event ISurveyTreeEvents_OnDblclckItemEventHandler OnDblclckItem;
+		public virtual extern event ISurveyTreeEvents_SelectedItemChangedEventHandler SelectedItemChanged;
+		public virtual extern event ISurveyTreeEvents_SurveyMarkChangedEventHandler SurveyMarkChanged;
 	}
 }

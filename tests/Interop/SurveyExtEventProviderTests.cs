@@ -53,6 +53,7 @@ namespace Tests.Interop
             var error = Record.Exception(() => ev.RemoveEventHandler(provider, handler));
             Assert.True(error == null || error.GetBaseException() is ArgumentException, error?.ToString());
             Assert.Equal(new[] { point.Cookie }, point.Unadvised);
+            Assert.Null(Record.Exception(() => ((IDisposable)provider).Dispose()));
         }
 
         static Delegate Handler(Type type, Action onCall)

@@ -5,10 +5,8 @@ namespace ESRI.ArcGIS.Framework
 {
     public interface IPropertyPage
     {
-        void SetPageSite(IPropertyPageSite pPageSite);
         void Activate(ref _RemotableHandle hWndParent, ref tagRECT pRect, int bModal);
         void Deactivate();
-        void GetPageInfo(out tagPROPPAGEINFO pPageInfo);
         void SetObjects(uint cObjects, ref object ppUnk);
         void Show(uint nCmdShow);
         void Move(ref tagRECT pRect);

@@ -33,7 +33,6 @@ namespace AxialGenerator
         private esriExtensionState m_state = esriExtensionState.esriESDisabled;
         private object m_application;
 
-        public string Name { get { return "AxGenExtension"; } }
         public void Startup(ref object initializationData) { m_application = initializationData; }
         public void Shutdown() { m_application = null; }
 

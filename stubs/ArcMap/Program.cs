@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
+using ESRI.ArcGIS.ADF.BaseClasses;
 using ESRI.ArcGIS.ArcMapUI;
 using ESRI.ArcGIS.Carto;
 using ESRI.ArcGIS.DataSourcesFile;
@@ -43,7 +44,6 @@ namespace ArcMapHost
     [ProgId("esriSpatialAnalystUI.SAExtension")]
     public class SAExtension : IExtension, IExtensionConfig
     {
-        public string Name { get { return "Spatial Analyst"; } }
         public void Startup(ref object initializationData) { }
         public void Shutdown() { }
         public string ProductName { get { return "Spatial Analyst"; } }
@@ -130,17 +130,17 @@ namespace ArcMapHost
 
             var toolbar = new AxialGenerator.AxialGenTooBar();
             Console.WriteLine("Toolbar " + toolbar.Caption);
-            var items = new List<ICommand>();
+            var items = new List<BaseCommand>();
             foreach (var progID in toolbar.Items)
             {
-                var item = (ICommand)MxApplication.CreateByProgID(progID);
+                var item = (BaseCommand)MxApplication.CreateByProgID(progID);
                 item.OnCreate(app);
                 items.Add(item);
             }
-            ICommand command = items.FirstOrDefault(i => i.Caption == itemName || i.GetType().GetCustomAttribute<ProgIdAttribute>().Value == itemName);
+            BaseCommand command = items.FirstOrDefault(i => i.Caption == itemName || i.GetType().GetCustomAttribute<ProgIdAttribute>().Value == itemName);
             if (command == null)
             {
-                command = (ICommand)MxApplication.CreateByProgID(itemName);
+                command = (BaseCommand)MxApplication.CreateByProgID(itemName);
                 command.OnCreate(app);
             }
 

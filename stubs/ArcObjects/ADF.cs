@@ -42,6 +42,10 @@ namespace ESRI.ArcGIS.ADF.BaseClasses
         public virtual void OnMouseMove(int Button, int Shift, int X, int Y) { }
         public virtual void OnMouseUp(int Button, int Shift, int X, int Y) { }
         public virtual void OnKeyDown(int keyCode, int Shift) { }
+        public virtual void OnDblClick() { }
+        public virtual void OnKeyUp(int keyCode, int Shift) { }
+        public virtual bool OnContextMenu(int X, int Y) { return false; }
+        public virtual void Refresh(int hDC) { }
         public virtual bool Deactivate() { return true; }
     }
     /// <summary>A toolbar: the ProgIDs of its items in order, with the group starts.</summary>

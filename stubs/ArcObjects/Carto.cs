@@ -9,13 +9,19 @@ using ESRI.ArcGIS.Geometry;
 namespace ESRI.ArcGIS.Carto
 {
     public enum esriViewDrawPhase { esriViewNone = 0, esriViewBackground = 1, esriViewGeography = 2, esriViewGeoSelection = 4, esriViewGraphics = 8, esriViewGraphicSelection = 16, esriViewForeground = 32 }
-    public interface ILayer { string Name { get; set; } bool Visible { get; set; } }
-    public interface IFeatureLayer : ILayer { IFeatureClass FeatureClass { get; set; } }
+    public interface ILayer
+    {
+        string get_TipText(double x, double y, double Tolerance);
+        void Draw(ESRI.ArcGIS.esriSystem.esriDrawPhase DrawPhase, IDisplay Display, ESRI.ArcGIS.esriSystem.ITrackCancel TrackCancel);
+    }
+    public interface IFeatureLayer : ILayer { string Name { get; set; } bool Visible { get; set; } IFeatureClass FeatureClass { get; set; } }
     public class FeatureLayerClass : IFeatureLayer
     {
         public string Name { get; set; }
         public bool Visible { get; set; } = true;
         public IFeatureClass FeatureClass { get; set; }
+        public string get_TipText(double x, double y, double Tolerance) { return null; }
+        public void Draw(ESRI.ArcGIS.esriSystem.esriDrawPhase DrawPhase, IDisplay Display, ESRI.ArcGIS.esriSystem.ITrackCancel TrackCancel) { }
     }
     public interface IElement { IGeometry Geometry { get; set; } }
     public interface ILineElement { ILineSymbol Symbol { get; set; } }

@@ -16,6 +16,7 @@ namespace ESRI.ArcGIS.Display
         public int RGB { get { return Red | (Green << 8) | (Blue << 16); } }
     }
     public interface ISymbol { }
+    public interface IDisplay { }
     public interface ILineSymbol : ISymbol { double Width { get; set; } IColor Color { get; set; } }
     public interface IFillSymbol : ISymbol { IColor Color { get; set; } ILineSymbol Outline { get; set; } }
     public enum esriSimpleFillStyle { esriSFSSolid = 0, esriSFSNull = 1, esriSFSHollow = 1 }
@@ -48,6 +49,7 @@ namespace ESRI.ArcGIS.Display
             y = DeviceFrame.top + (int)Math.Floor((VisibleBounds.YMax - p.Y) / Scale);
         }
     }
+    public struct tagRECT { public int left; public int top; public int right; public int bottom; }
     public interface IScreenDisplay { IDisplayTransformation DisplayTransformation { get; } }
     public class ScreenDisplayClass : IScreenDisplay { public IDisplayTransformation DisplayTransformation { get; set; } }
     public class CancelTrackerClass : ITrackCancel { public bool CancelOnClick { get; set; } public bool Continue() { return true; } }

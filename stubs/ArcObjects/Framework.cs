@@ -7,23 +7,19 @@ namespace ESRI.ArcGIS.SystemUI
 {
     public interface ICommand
     {
-        string Caption { get; }
-        string Name { get; }
-        string Category { get; }
-        string Message { get; }
-        string Tooltip { get; }
-        bool Enabled { get; }
-        bool Checked { get; }
         void OnCreate(object hook);
         void OnClick();
     }
     public interface ITool
     {
-        int Cursor { get; }
         void OnMouseDown(int button, int shift, int x, int y);
         void OnMouseMove(int button, int shift, int x, int y);
         void OnMouseUp(int button, int shift, int x, int y);
+        void OnDblClick();
         void OnKeyDown(int keyCode, int shift);
+        void OnKeyUp(int keyCode, int shift);
+        bool OnContextMenu(int x, int y);
+        void Refresh(int hdc);
         bool Deactivate();
     }
 }

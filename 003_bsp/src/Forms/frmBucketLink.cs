@@ -40,7 +40,10 @@ namespace AxialGenerator
         private IFeatureLayer selectedLayer()
         {
             for (int i = 0; i < m_map.LayerCount; i++)
-                if (m_map.get_Layer(i).Name == (string)cboLayer.SelectedItem) return m_map.get_Layer(i) as IFeatureLayer;
+            {
+                IFeatureLayer pFLyr = m_map.get_Layer(i) as IFeatureLayer;
+                if (pFLyr != null && pFLyr.Name == (string)cboLayer.SelectedItem) return pFLyr;
+            }
             return null;
         }
 

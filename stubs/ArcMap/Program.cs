@@ -168,12 +168,19 @@ namespace ArcMapHost
                         Pump(200);
                     }
                     while (Application.OpenForms.Count > 0) Pump(50);
+                    Print(map);
+                    Console.WriteLine("Deactivate " + command.Caption);
                     try { tool.Deactivate(); }
                     catch (Exception ex) { Console.WriteLine("Deactivate: " + ex.GetType().Name + ": " + ex.Message); }
                 }
                 while (Application.OpenForms.Count > 0) Pump(50);
             }
+            Print(map);
+            return 0;
+        }
 
+        static void Print(MapClass map)
+        {
             Console.WriteLine("Layers:");
             foreach (var layer in map.Layers.OfType<IFeatureLayer>())
             {
@@ -183,7 +190,6 @@ namespace ArcMapHost
             Console.WriteLine("Graphic elements:");
             foreach (var e in map.Elements)
                 Console.WriteLine("  " + e.GetType().Name.Replace("Class", "") + "  " + e.Geometry);
-            return 0;
         }
 
         /// <summary>Runs the Windows Forms message loop for a while, so that timers fire.</summary>

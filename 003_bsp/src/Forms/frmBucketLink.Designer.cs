@@ -22,6 +22,7 @@ namespace AxialGenerator
             this.lblCount = new System.Windows.Forms.Label();
             this.btnShow = new System.Windows.Forms.Button();
             this.btnClear = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lblLayer
@@ -64,17 +65,28 @@ namespace AxialGenerator
             this.btnClear.Text = "Clear";
             this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
             // 
+            // btnClose
+            // 
+            this.btnClose.Location = new System.Drawing.Point(215, 72);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(75, 23);
+            this.btnClose.TabIndex = 3;
+            this.btnClose.Text = "Close";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
             // frmBucketLink
             // 
             this.AcceptButton = this.btnShow;
+            this.CancelButton = this.btnClose;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(304, 78);
+            this.ClientSize = new System.Drawing.Size(304, 107);
             this.Controls.Add(this.lblLayer);
             this.Controls.Add(this.cboLayer);
             this.Controls.Add(this.lblCount);
             this.Controls.Add(this.btnShow);
             this.Controls.Add(this.btnClear);
+            this.Controls.Add(this.btnClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "frmBucketLink";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -91,5 +103,6 @@ namespace AxialGenerator
         private System.Windows.Forms.Label lblCount;
         private System.Windows.Forms.Button btnShow;
         private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnClose;
     }
 }

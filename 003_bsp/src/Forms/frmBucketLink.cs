@@ -91,5 +91,10 @@ namespace AxialGenerator
             m_act.PartialRefresh(esriViewDrawPhase.esriViewGraphics, null, null);
             lblCount.Text = "Buckets: 0";
         }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

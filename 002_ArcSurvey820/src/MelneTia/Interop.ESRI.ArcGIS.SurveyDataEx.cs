@@ -89,6 +89,21 @@ namespace ESRI.ArcGIS.SurveyDataEx
         public virtual extern object get_Height();
         
         public virtual extern void Assign([In(), MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyCoordinate Coordinate);
+        
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.StdDevPosition { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.StdDevHeight { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.M0 { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Qxx { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Qxy { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Qxz { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Qyy { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Qyz { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Qzz { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern ESRI.ArcGIS.Geometry.ISpatialReference ESRI.ArcGIS.SurveyDataEx.ICoordinateData.SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Date { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Easting { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Northing { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Height { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
     }
     
     

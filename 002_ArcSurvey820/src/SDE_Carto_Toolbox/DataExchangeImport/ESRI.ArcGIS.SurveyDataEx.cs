@@ -547,5 +547,17 @@ namespace ESRI.ArcGIS.SurveyDataEx
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void RemoveAllLabels();
+    public virtual extern event IAsciiImportWizardDefinitionEvents_DelimiterTypeChangedEventHandler DelimiterTypeChanged;
+    public virtual extern event IAsciiImportWizardDefinitionEvents_IgnoreAtTopChangedEventHandler IgnoreAtTopChanged;
+    public virtual extern event IAsciiImportWizardDefinitionEvents_IgnoreAtBottomChangedEventHandler IgnoreAtBottomChanged;
+    public virtual extern event IAsciiImportWizardDefinitionEvents_StartAtKeywordChangedEventHandler StartAtKeywordChanged;
+    public virtual extern event IAsciiImportWizardDelimiterDefinitionEvents_TreatConsecutiveDelimitersAsOneChangedEventHandler TreatConsecutiveDelimitersAsOneChanged;
+    public virtual extern event IAsciiImportWizardDelimiterDefinitionEvents_AttributeSeparatorChangedEventHandler AttributeSeparatorChanged;
+    public virtual extern event IAsciiImportWizardDelimiterDefinitionEvents_DelimitedByTabChangedEventHandler DelimitedByTabChanged;
+    public virtual extern event IAsciiImportWizardDelimiterDefinitionEvents_DelimitedBySemicolonChangedEventHandler DelimitedBySemicolonChanged;
+    public virtual extern event IAsciiImportWizardDelimiterDefinitionEvents_DelimitedByCommaChangedEventHandler DelimitedByCommaChanged;
+    public virtual extern event IAsciiImportWizardDelimiterDefinitionEvents_DelimitedBySpaceChangedEventHandler DelimitedBySpaceChanged;
+    public virtual extern event IAsciiImportWizardDelimiterDefinitionEvents_DelimitedByCharactersChangedEventHandler DelimitedByCharactersChanged;
+    public virtual extern event IAsciiImportWizardDelimiterDefinitionEvents_PositionArrayChangedEventHandler PositionArrayChanged;
   }
 }

@@ -9,26 +9,31 @@ using Xunit;
 
 namespace Tests.Interop
 {
-    // Joins each SurveyExt *_Event interface to its provider the way the runtime does for a COM object,
+    // Joins each SurveyExt and SurveyDataEx *_Event interface to its provider the way the runtime does for a COM object,
     // on a stand-in connection-point container.
     public class SurveyExtEventProviderTests
     {
         static readonly Assembly SurveyExt = typeof(ESRI.ArcGIS.SurveyExt.ISurveyEditorEvents_Event).Assembly;
+        static readonly Assembly SurveyDataEx = typeof(ESRI.ArcGIS.SurveyDataEx.IAsciiImportWizardDefinitionEvents_Event).Assembly;
+        static readonly Assembly[] Assemblies = { SurveyExt, SurveyDataEx };
 
         public static IEnumerable<object[]> EventInterfaces() =>
-            SurveyExt.GetTypes()
+            Assemblies.SelectMany(a => a.GetTypes())
                 .Where(t => t.IsInterface && t.GetCustomAttribute<ComEventInterfaceAttribute>() != null)
                 .OrderBy(t => t.Name)
-                .Select(t => new object[] { t.FullName });
+                .Select(t => new object[] { t.AssemblyQualifiedName });
 
-        [Fact]
-        public void EveryEventInterfaceHasAProvider() => Assert.Equal(14, EventInterfaces().Count());
+        [Theory]
+        [InlineData("ESRI.ArcGIS.SurveyExt", 14)]
+        [InlineData("ESRI.ArcGIS.SurveyDataEx", 2)]
+        public void EveryEventInterfaceHasAProvider(string assembly, int count) =>
+            Assert.Equal(count, EventInterfaces().Count(e => Type.GetType((string)e[0], true).Assembly.GetName().Name == assembly));
 
         [Theory]
         [MemberData(nameof(EventInterfaces))]
         public void HandlerIsAdvisedCalledAndUnadvised(string eventInterfaceName)
         {
-            var eventInterface = SurveyExt.GetType(eventInterfaceName, true);
+            var eventInterface = Type.GetType(eventInterfaceName, true);
             var attribute = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>();
             var container = new ConnectionPointContainer();
             var provider = Activator.CreateInstance(attribute.EventProvider, container);

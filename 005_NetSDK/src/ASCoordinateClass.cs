@@ -263,5 +263,24 @@ namespace ESRI.ArcGIS.SurveyPkgs
         public virtual extern ICoordinate NewCoordinate([In, MarshalAs(UnmanagedType.IUnknown)] object SurveyOrComputation);
 
         #endregion
+        extern string IDataset.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IWorkspace IDataset.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string ICoordinateClass.AliasName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string ICoordinateClass.BrowseName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern string ICoordinateClass.Category { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern ISurveyClassExtension ICoordinateClass.Extension { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID ICoordinateClass.ExtensionClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IName ICoordinateClass.FullName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IGeometryDef ICoordinateClass.GeometryDef { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int ICoordinateClass.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID ICoordinateClass.ModelID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string ICoordinateClass.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID ICoordinateClass.ObjectClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IPropertySet ICoordinateClass.PropertySet { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IEnumDataset ICoordinateClass.Subsets { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern ISurveyDataset ICoordinateClass.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern esriSurveyObjectType ICoordinateClass.SurveyObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern esriDatasetType ICoordinateClass.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IWorkspace ICoordinateClass.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

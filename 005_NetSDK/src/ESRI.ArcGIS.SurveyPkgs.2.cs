@@ -1,6 +1,7 @@
 namespace ESRI.ArcGIS.SurveyPkgs
 {
-	using System.Runtime.InteropServices;
+	using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 	
 	[ComImport()]
 	[ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -267,6 +268,25 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		extern int SurveyExt.ISurveyClass.ObjectCount([In()] [MarshalAs(UnmanagedType.Interface)] SurveyExt.ISurveyObjectFilter SurveyObjectFilter);
+		extern string ESRI.ArcGIS.Geodatabase.IDataset.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IWorkspace ESRI.ArcGIS.Geodatabase.IDataset.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyPointClass.AliasName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyPointClass.BrowseName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyPointClass.Category { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.ISurveyClassExtension ESRI.ArcGIS.SurveyExt.ISurveyPointClass.Extension { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISurveyPointClass.ExtensionClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.IName ESRI.ArcGIS.SurveyExt.ISurveyPointClass.FullName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IGeometryDef ESRI.ArcGIS.SurveyExt.ISurveyPointClass.GeometryDef { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyPointClass.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISurveyPointClass.ModelID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyPointClass.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISurveyPointClass.ObjectClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.IPropertySet ESRI.ArcGIS.SurveyExt.ISurveyPointClass.PropertySet { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IEnumDataset ESRI.ArcGIS.SurveyExt.ISurveyPointClass.Subsets { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.ISurveyDataset ESRI.ArcGIS.SurveyExt.ISurveyPointClass.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectType ESRI.ArcGIS.SurveyExt.ISurveyPointClass.SurveyObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.esriDatasetType ESRI.ArcGIS.SurveyExt.ISurveyPointClass.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IWorkspace ESRI.ArcGIS.SurveyExt.ISurveyPointClass.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 	
 	[ComImport()]
@@ -312,5 +332,12 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern bool GetClassFilter([In()] int Index, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string WhereClause);
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.Bitmap { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.ClassCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.ObjectName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern bool ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.ReadOnly { [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern ESRI.ArcGIS.SurveyExt.ISurveyDataset ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.hWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

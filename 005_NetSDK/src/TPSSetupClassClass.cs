@@ -208,5 +208,24 @@ namespace ESRI.ArcGIS.SurveyPkgs
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+        extern string IDataset.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IWorkspace IDataset.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string ICompositeMeasurementClass.AliasName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string ICompositeMeasurementClass.BrowseName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern string ICompositeMeasurementClass.Category { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern ISurveyClassExtension ICompositeMeasurementClass.Extension { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID ICompositeMeasurementClass.ExtensionClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IName ICompositeMeasurementClass.FullName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IGeometryDef ICompositeMeasurementClass.GeometryDef { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int ICompositeMeasurementClass.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID ICompositeMeasurementClass.ModelID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string ICompositeMeasurementClass.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID ICompositeMeasurementClass.ObjectClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IPropertySet ICompositeMeasurementClass.PropertySet { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IEnumDataset ICompositeMeasurementClass.Subsets { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern ISurveyDataset ICompositeMeasurementClass.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern esriSurveyObjectType ICompositeMeasurementClass.SurveyObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern esriDatasetType ICompositeMeasurementClass.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IWorkspace ICompositeMeasurementClass.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

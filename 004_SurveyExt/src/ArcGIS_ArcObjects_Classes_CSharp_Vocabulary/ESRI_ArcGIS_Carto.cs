@@ -44,6 +44,7 @@ namespace ESRI.ArcGIS.SurveyExt
         int ComputationID([In, Out] ref int ObjID);
         void SetPosition(object X, object Y, object Z);
         object GetPosition([In, Out] ref object X, [In, Out] ref object Y);
+        ESRI.ArcGIS.Geometry.ISpatialReference SpatialReference { get; }
     }
 
     [ComImport]

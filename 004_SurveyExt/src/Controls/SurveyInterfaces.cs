@@ -243,6 +243,20 @@ namespace ESRI.ArcGIS.SurveyExt
 		int PointID([In, Out] ref int ObjID);
 
 		void Assign([In] [MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyCoordinate Coordinate);
+		object StdDevPosition { get; set; }
+		object StdDevHeight { get; set; }
+		object M0 { get; set; }
+		object Qxx { get; set; }
+		object Qxy { get; set; }
+		object Qxz { get; set; }
+		object Qyy { get; set; }
+		object Qyz { get; set; }
+		object Qzz { get; set; }
+		ESRI.ArcGIS.Geometry.ISpatialReference SpatialReference { get; }
+		object Date { get; set; }
+		object Easting { get; set; }
+		object Northing { get; set; }
+		object Height { get; set; }
 	}
 
 	[Guid("438F4131-6418-11D5-BB39-0AB7CB000000")]

@@ -212,5 +212,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern ESRI.ArcGIS.SurveyExt.ISurveyObject ESRI.ArcGIS.SurveyExt.ISurveyObject.get_RelObject([In] int ObjID, [In] int ClassID);
+		public virtual extern event ICOGOComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+		public virtual extern event ICOGOComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
 	}
 }

@@ -2,7 +2,8 @@
 
 namespace ESRI.ArcGIS.SurveyPkgs
 {
-    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
     
     
     /// <summary>
@@ -63,6 +64,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
         public virtual extern ESRI.ArcGIS.SurveyExt.ISurveyClass get_Class([In()] int Index);
 
         public virtual extern bool GetClassFilter([In()] int Index, [In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string WhereClause);
+        extern string ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }
 

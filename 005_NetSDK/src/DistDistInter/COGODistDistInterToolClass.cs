@@ -137,5 +137,12 @@ namespace ESRI.ArcGIS.SurveyPkgs
         public virtual extern bool SupportsNewObject();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool TranslateMnemonic([In] int KeyCode, [In] int Modifiers);
+        extern int ESRI.ArcGIS.SurveyExt.IMapTool.AccelKeyCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int ESRI.ArcGIS.SurveyExt.IMapTool.Bitmap { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int ESRI.ArcGIS.SurveyExt.IMapTool.Cursor { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectEditingState ESRI.ArcGIS.SurveyExt.IActiveObjectEditingState.EditingState { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string ESRI.ArcGIS.SurveyExt.IActiveObjectEditingState.EditingStateText { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectDataState ESRI.ArcGIS.SurveyExt.IActiveObjectDataState.DataState { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string ESRI.ArcGIS.SurveyExt.IActiveObjectDataState.DataStateText { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -52,5 +52,12 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		
 		#endregion
 		
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.Bitmap { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.ClassCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.ObjectName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern bool ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.ReadOnly { [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern ESRI.ArcGIS.SurveyExt.ISurveyDataset ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyQueryDefView.hWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

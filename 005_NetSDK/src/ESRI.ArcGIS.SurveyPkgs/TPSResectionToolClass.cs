@@ -131,5 +131,8 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		
 		#endregion
 		
+		extern int ESRI.ArcGIS.SurveyExt.IMapTool.AccelKeyCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.IMapTool.Bitmap { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.IMapTool.Cursor { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

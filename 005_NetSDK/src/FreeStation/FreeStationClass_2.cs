@@ -215,5 +215,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 
 		[return: MarshalAs( UnmanagedType.Interface )]
 		extern ISurveyObject ISurveyObject.get_RelObject( [In] int ObjID, [In] int ClassID );
+		public virtual extern event ITPSComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+		public virtual extern event ITPSComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
 	}
 }

@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.SurveyPkgs {
     /// <summary>
     /// Implementation of Interface ICOGOComputationEvents_Event
     /// </summary>
-    internal sealed class ICOGOComputationEvents_EventProvider : ESRI.ArcGIS.SurveyPkgs.ICOGOComputationEvents_Event, System.IDisposable {
+    internal sealed partial class ICOGOComputationEvents_EventProvider : ESRI.ArcGIS.SurveyPkgs.ICOGOComputationEvents_Event, System.IDisposable {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         

@@ -253,5 +253,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object get_StdDevOrientation([MarshalAs(UnmanagedType.Interface)] ICompositeMeasurement Setup);
 			
+		public virtual extern event ITPSComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+		public virtual extern event ITPSComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
 	}
 }

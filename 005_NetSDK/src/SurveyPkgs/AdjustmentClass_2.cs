@@ -297,5 +297,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
         [MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern ISurveyObject ESRI.ArcGIS.SurveyExt.ISurveyObject.get_RelObject([In] int ObjID, [In] int ClassID);
+		public virtual extern event ITPSComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+		public virtual extern event ITPSComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
 	}
 }

@@ -271,5 +271,24 @@ using System.Runtime.InteropServices;
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern int ESRI.ArcGIS.SurveyExt.ISurveyClass.ObjectCount([In()][MarshalAs(UnmanagedType.Interface)] ISurveyObjectFilter SurveyObjectFilter);
+        extern string IDataset.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IWorkspace IDataset.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string IComputationClass.AliasName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string IComputationClass.BrowseName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern string IComputationClass.Category { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern ISurveyClassExtension IComputationClass.Extension { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID IComputationClass.ExtensionClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IName IComputationClass.FullName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IGeometryDef IComputationClass.GeometryDef { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IComputationClass.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID IComputationClass.ModelID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string IComputationClass.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern UID IComputationClass.ObjectClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IPropertySet IComputationClass.PropertySet { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IEnumDataset IComputationClass.Subsets { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern ISurveyDataset IComputationClass.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern esriSurveyObjectType IComputationClass.SurveyObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern esriDatasetType IComputationClass.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IWorkspace IComputationClass.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

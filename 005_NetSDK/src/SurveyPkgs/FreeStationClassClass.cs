@@ -245,5 +245,24 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		extern int ESRI.ArcGIS.SurveyExt.ISurveyClass.ObjectCount([In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyObjectFilter SurveyObjectFilter);
 
 		#endregion
+		extern string ESRI.ArcGIS.Geodatabase.IDataset.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IWorkspace ESRI.ArcGIS.Geodatabase.IDataset.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.IComputationClass.AliasName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.IComputationClass.BrowseName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern string ESRI.ArcGIS.SurveyExt.IComputationClass.Category { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.ISurveyClassExtension ESRI.ArcGIS.SurveyExt.IComputationClass.Extension { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.IComputationClass.ExtensionClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.IName ESRI.ArcGIS.SurveyExt.IComputationClass.FullName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IGeometryDef ESRI.ArcGIS.SurveyExt.IComputationClass.GeometryDef { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.IComputationClass.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.IComputationClass.ModelID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.IComputationClass.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.IComputationClass.ObjectClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.IPropertySet ESRI.ArcGIS.SurveyExt.IComputationClass.PropertySet { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IEnumDataset ESRI.ArcGIS.SurveyExt.IComputationClass.Subsets { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.ISurveyDataset ESRI.ArcGIS.SurveyExt.IComputationClass.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectType ESRI.ArcGIS.SurveyExt.IComputationClass.SurveyObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.esriDatasetType ESRI.ArcGIS.SurveyExt.IComputationClass.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IWorkspace ESRI.ArcGIS.SurveyExt.IComputationClass.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

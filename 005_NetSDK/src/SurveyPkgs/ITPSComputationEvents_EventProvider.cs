@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.SurveyPkgs {
     /// <summary>
     /// Implementation of Interface ITPSComputationEvents_Event
     /// </summary>
-    internal sealed class ITPSComputationEvents_EventProvider : ESRI.ArcGIS.SurveyPkgs.ITPSComputationEvents_Event, System.IDisposable {
+    internal sealed partial class ITPSComputationEvents_EventProvider : ESRI.ArcGIS.SurveyPkgs.ITPSComputationEvents_Event, System.IDisposable {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         

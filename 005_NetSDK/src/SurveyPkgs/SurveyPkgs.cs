@@ -88,56 +88,56 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern  ISurveyObject get_RelObject([In] int ObjID, [In] int ClassID);
 
-		extern esriSurveyObjectType ESRI.ArcGIS.SurveyExt.IComputation.SurveyObjectType
+		extern esriSurveyObjectType ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyObjectType
 		{
 			get;
 		}
 
-		extern ESRI.ArcGIS.Geodatabase.IGeometryDef ESRI.ArcGIS.SurveyExt.IComputation.GeometryDef
-		{
-			[return: MarshalAs(UnmanagedType.Interface)]
-			get;
-		}
-
-		extern ISurveyClass ESRI.ArcGIS.SurveyExt.IComputation.SurveyClass
+		extern ESRI.ArcGIS.Geodatabase.IGeometryDef ESRI.ArcGIS.SurveyExt.ISurveyObject.GeometryDef
 		{
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
-		extern ISurvey ESRI.ArcGIS.SurveyExt.IComputation.Survey
+		extern ISurveyClass ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyClass
 		{
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
-		extern ESRI.ArcGIS.SurveyExt.IEnumSurvey ESRI.ArcGIS.SurveyExt.IComputation.SurveyReferences
+		extern ISurvey ESRI.ArcGIS.SurveyExt.ISurveyObject.Survey
 		{
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 
-		extern void ESRI.ArcGIS.SurveyExt.IComputation.set_Value([In] int Index, [In , MarshalAs(UnmanagedType.Struct)] object Value);
+		extern ESRI.ArcGIS.SurveyExt.IEnumSurvey ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyReferences
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([In] int Index, [In , MarshalAs(UnmanagedType.Struct)] object Value);
 
 		[return: MarshalAs(UnmanagedType.Struct)]
-		extern object ESRI.ArcGIS.SurveyExt.IComputation.get_Value([In] int Index);
+		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([In] int Index);
 
-		extern int ESRI.ArcGIS.SurveyExt.IComputation.ID
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.ID
 		{
 			get;
 		}
 
-		extern int ESRI.ArcGIS.SurveyExt.IComputation.SurveyClassID
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyClassID
 		{
 			get;
 		}
 
-		extern int ESRI.ArcGIS.SurveyExt.IComputation.SurveyID
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyID
 		{
 			get;
 		}
 
-		extern int ESRI.ArcGIS.SurveyExt.IComputation.LatestModified
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.LatestModified
 		{
 			get;
 		}
@@ -194,6 +194,8 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		public virtual extern  bool IsOutOfDate();
 
 		public virtual extern  void RefreshData();
+		public virtual extern event ICOGOComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+		public virtual extern event ICOGOComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
 	}
 	#endregion
 

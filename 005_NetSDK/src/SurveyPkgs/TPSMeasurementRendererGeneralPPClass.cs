@@ -37,5 +37,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: ComAliasName("stdole.OLE_HANDLE")]
 		public virtual extern int get_PreviewImage() ;
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyRendererPropertyPage.PreviewImage { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISurveyRendererPropertyPage.RendererClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

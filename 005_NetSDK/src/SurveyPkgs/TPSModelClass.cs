@@ -38,5 +38,12 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ESRI.ArcGIS.esriSystem.UID GetSurveyFieldSR([In] int Index, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ESRI.ArcGIS.SurveyExt.IScalarReference ScalarReference) ;
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyModel.Description { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISurveyModel.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyModel.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyModel.ParentModelCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyModel.SurveyClassDefCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyModel.SurveyExtensionCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IFields ESRI.ArcGIS.SurveyExt.ISurveyModel.SurveyFields { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

@@ -11,6 +11,9 @@ namespace ESRI.ArcGIS.SurveyExt
     public virtual extern void Assign([In, MarshalAs(UnmanagedType.Interface)] IPolarMeasurement Measurement);
 
     public virtual extern void Assign([In, MarshalAs(UnmanagedType.Interface)] IPolarMeasurementOffsets OtherPolarMeasurementOffsets);
+    extern object IPolarMeasurementOffsets.OffsetUp { get; set; }
+    extern object IPolarMeasurementOffsets.OffsetRight { get; set; }
+    extern object IPolarMeasurementOffsets.OffsetAlong { get; set; }
 
     public virtual extern void Assign([In, MarshalAs(UnmanagedType.Interface)] IStdDevPolarMeasurement StdDevPolarMeas);
   }

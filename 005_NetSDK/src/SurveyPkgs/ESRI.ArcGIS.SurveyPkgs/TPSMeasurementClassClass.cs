@@ -223,5 +223,24 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		[MethodImpl (MethodImplOptions.InternalCall)]
 		[return: MarshalAs (UnmanagedType.Interface)]
 		extern public virtual ISimpleMeasurement NewSimpleMeasurement ([In, MarshalAs (UnmanagedType.Interface)] ISurvey Survey);
+		extern string IDataset.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern IWorkspace IDataset.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ISimpleMeasurementClass.AliasName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ISimpleMeasurementClass.BrowseName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern string ISimpleMeasurementClass.Category { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ISurveyClassExtension ISimpleMeasurementClass.Extension { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern UID ISimpleMeasurementClass.ExtensionClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern IName ISimpleMeasurementClass.FullName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern IGeometryDef ISimpleMeasurementClass.GeometryDef { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ISimpleMeasurementClass.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern UID ISimpleMeasurementClass.ModelID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ISimpleMeasurementClass.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern UID ISimpleMeasurementClass.ObjectClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern IPropertySet ISimpleMeasurementClass.PropertySet { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern IEnumDataset ISimpleMeasurementClass.Subsets { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ISurveyDataset ISimpleMeasurementClass.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern esriSurveyObjectType ISimpleMeasurementClass.SurveyObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern esriDatasetType ISimpleMeasurementClass.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern IWorkspace ISimpleMeasurementClass.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

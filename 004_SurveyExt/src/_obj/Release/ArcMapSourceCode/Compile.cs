@@ -192,6 +192,20 @@ namespace ESRI.ArcGIS.SurveyExt {
 
     [ComImport, Guid("544059AD-5FC3-11D5-922E-00508B48AE82"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SurveyCoordinateClass : SurveyCoordinate, ISurveyPointInfo, ISurveyPointInfoEdit, ISurveyCoordinate, ISurveyResults {
+        extern object ISurveyCoordinate.StdDevPosition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.StdDevHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.M0 { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Qxx { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Qxy { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Qxz { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Qyy { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Qyz { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Qzz { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern ESRI.ArcGIS.Geometry.ISpatialReference ISurveyCoordinate.SpatialReference { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern object ISurveyCoordinate.Date { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Easting { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Northing { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern object ISurveyCoordinate.Height { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         extern string ISurveyPointInfoEdit.Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Assign([In, MarshalAs(UnmanagedType.Interface)] IStdDevSurveyCoordinate StdDevSurveyCoordinate);

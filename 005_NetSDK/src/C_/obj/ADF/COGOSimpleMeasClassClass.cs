@@ -230,6 +230,25 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		extern int ESRI.ArcGIS.SurveyExt.ISurveyClass.ObjectCount([In][MarshalAs(UnmanagedType.Interface)]
 		ESRI.ArcGIS.SurveyExt.ISurveyObjectFilter SurveyObjectFilter);
+		extern string ESRI.ArcGIS.Geodatabase.IDataset.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IWorkspace ESRI.ArcGIS.Geodatabase.IDataset.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.AliasName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.BrowseName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern string ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.Category { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.ISurveyClassExtension ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.Extension { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.ExtensionClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.IName ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.FullName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IGeometryDef ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.GeometryDef { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.ModelID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.ObjectClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.IPropertySet ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.PropertySet { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IEnumDataset ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.Subsets { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.ISurveyDataset ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.SurveyExt.esriSurveyObjectType ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.SurveyObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.esriDatasetType ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IWorkspace ESRI.ArcGIS.SurveyExt.ISimpleMeasurementClass.Workspace { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 	#endregion
 }

@@ -53,5 +53,13 @@ namespace ESRI.ArcGIS.SurveyPkgs
     public virtual extern void GetSizeMax(out ESRI.ArcGIS.esriSystem._ULARGE_INTEGER pcbSize);
 
     #endregion
+    public virtual extern event IPointInToleranceConflictWindowEvents_OnWindowCreatedEventHandler OnWindowCreated;
+    public virtual extern event IPointInToleranceConflictWindowEvents_OnWindowDestroyedEventHandler OnWindowDestroyed;
+    public virtual extern event IPointInToleranceConflictWindowEvents_OnWindowRefreshedEventHandler OnWindowRefreshed;
+    public virtual extern event IPointInToleranceConflictWindowEvents_OnMouseMoveEventHandler OnMouseMove;
+    public virtual extern event IPointInToleranceConflictWindowEvents_OnMouseDownEventHandler OnMouseDown;
+    public virtual extern event IPointInToleranceConflictWindowEvents_OnMouseUpEventHandler OnMouseUp;
+    public virtual extern event IPointInToleranceConflictWindowEvents_OnKeyDownEventHandler OnKeyDown;
+    public virtual extern event IPointInToleranceConflictWindowEvents_OnKeyUpEventHandler OnKeyUp;
   }
 }

@@ -31,5 +31,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern int GetMergedCoordinates([In, Out, MarshalAs(UnmanagedType.Interface)] ref ESRI.ArcGIS.esriSystem.IArray Coordinates);
     #endregion
+    public virtual extern event ISurveyPointMergeToolEvents_OnMergeFinishedEventHandler OnMergeFinished;
+    public virtual extern event ISurveyPointMergeToolEvents_OnMergeStartedEventHandler OnMergeStarted;
   }
 }

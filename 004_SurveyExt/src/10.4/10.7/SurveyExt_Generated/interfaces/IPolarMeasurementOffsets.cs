@@ -15,6 +15,9 @@ namespace ESRI.ArcGIS.SurveyExt
 			
 		void Assign(
 	 [In, MarshalAs(UnmanagedType.Interface)] IPolarMeasurementOffsets OtherPolarMeasurementOffsets);
+		object OffsetUp { get; set; }
+		object OffsetRight { get; set; }
+		object OffsetAlong { get; set; }
 		#endregion
 	}
 }

@@ -190,5 +190,12 @@ namespace ESRI.ArcGIS.SurveyPkgs
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SpatialReferenceChanged();
+		extern int IMapTool.AccelKeyCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int IMapTool.Bitmap { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int IMapTool.Cursor { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern esriSurveyObjectEditingState IActiveObjectEditingState.EditingState { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string IActiveObjectEditingState.EditingStateText { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern esriSurveyObjectDataState IActiveObjectDataState.DataState { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string IActiveObjectDataState.DataStateText { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

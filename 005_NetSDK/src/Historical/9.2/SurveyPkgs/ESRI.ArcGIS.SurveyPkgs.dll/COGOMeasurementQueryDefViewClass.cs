@@ -45,5 +45,12 @@ namespace ESRI.ArcGIS.SurveyPkgs
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool GetClassFilter([In] int Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string WhereClause);
+		extern int ISurveyQueryDefView.Bitmap { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ISurveyQueryDefView.ClassCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ISurveyQueryDefView.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ISurveyQueryDefView.ObjectName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern bool ISurveyQueryDefView.ReadOnly { [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern ISurveyDataset ISurveyQueryDefView.SurveyDataset { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern int ISurveyQueryDefView.hWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

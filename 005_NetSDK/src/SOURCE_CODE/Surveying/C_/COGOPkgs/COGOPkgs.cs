@@ -353,6 +353,8 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		extern public virtual int get_PreviewImage();
 
 		#endregion
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyRendererPropertyPage.PreviewImage { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISurveyRendererPropertyPage.RendererClsid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 
 	/// <summary>
@@ -416,5 +418,12 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			[In, MarshalAs(UnmanagedType.Interface), Out] ref ESRI.ArcGIS.SurveyExt.IScalarReference ScalarReference
 			);
 		#endregion
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyModel.Description { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.esriSystem.UID ESRI.ArcGIS.SurveyExt.ISurveyModel.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyModel.Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyModel.ParentModelCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyModel.SurveyClassDefCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern int ESRI.ArcGIS.SurveyExt.ISurveyModel.SurveyExtensionCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern ESRI.ArcGIS.Geodatabase.IFields ESRI.ArcGIS.SurveyExt.ISurveyModel.SurveyFields { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

@@ -314,5 +314,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ESRI.ArcGIS.SurveyExt.ISurveyObject ESRI.ArcGIS.SurveyExt.ISurveyObject.get_RelObject ([In] int ObjID, [In] int ClassID) ;
         #endregion
+        public virtual extern event ITPSComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+        public virtual extern event ITPSComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
     }
 }

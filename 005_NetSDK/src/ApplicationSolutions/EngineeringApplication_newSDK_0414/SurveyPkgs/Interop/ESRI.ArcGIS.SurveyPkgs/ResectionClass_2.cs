@@ -188,6 +188,8 @@ namespace ESRI.ArcGIS.SurveyPkgs
 
         #endregion
 
+        public virtual extern event ITPSComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+        public virtual extern event ITPSComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
 	}
 	#endregion
 }

@@ -9,26 +9,34 @@ using Xunit;
 
 namespace Tests.Interop
 {
-    // Joins each SurveyExt *_Event interface to its provider the way the runtime does for a COM object,
+    // Joins each SurveyExt and SurveyPkgs *_Event interface to its provider the way the runtime does for a COM object,
     // on a stand-in connection-point container.
     public class SurveyExtEventProviderTests
     {
         static readonly Assembly SurveyExt = typeof(ESRI.ArcGIS.SurveyExt.ISurveyEditorEvents_Event).Assembly;
+        static readonly Assembly SurveyPkgs = typeof(ESRI.ArcGIS.SurveyPkgs.ITPSComputationEvents_Event).Assembly;
+
+        static IEnumerable<Type> EventInterfaceTypes(Assembly assembly) =>
+            assembly.GetTypes()
+                .Where(t => t.IsInterface && t.GetCustomAttribute<ComEventInterfaceAttribute>() != null)
+                .OrderBy(t => t.Name);
 
         public static IEnumerable<object[]> EventInterfaces() =>
-            SurveyExt.GetTypes()
-                .Where(t => t.IsInterface && t.GetCustomAttribute<ComEventInterfaceAttribute>() != null)
-                .OrderBy(t => t.Name)
-                .Select(t => new object[] { t.FullName });
+            new[] { SurveyExt, SurveyPkgs }.SelectMany(EventInterfaceTypes)
+                .Select(t => new object[] { t.AssemblyQualifiedName });
 
         [Fact]
-        public void EveryEventInterfaceHasAProvider() => Assert.Equal(14, EventInterfaces().Count());
+        public void EveryEventInterfaceHasAProvider()
+        {
+            Assert.Equal(14, EventInterfaceTypes(SurveyExt).Count());
+            Assert.Equal(4, EventInterfaceTypes(SurveyPkgs).Count());
+        }
 
         [Theory]
         [MemberData(nameof(EventInterfaces))]
         public void HandlerIsAdvisedCalledAndUnadvised(string eventInterfaceName)
         {
-            var eventInterface = SurveyExt.GetType(eventInterfaceName, true);
+            var eventInterface = Type.GetType(eventInterfaceName, true);
             var attribute = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>();
             var container = new ConnectionPointContainer();
             var provider = Activator.CreateInstance(attribute.EventProvider, container);

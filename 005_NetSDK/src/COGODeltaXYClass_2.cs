@@ -180,12 +180,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
             get;
         }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void ISurveyObject.set_Value([In] int Index, [In] [MarshalAs(UnmanagedType.Struct)] object Value);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        extern object ISurveyObject.get_Value([In] int Index);
+        extern object ISurveyObject.this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         extern int ISurveyObject.ID
         {

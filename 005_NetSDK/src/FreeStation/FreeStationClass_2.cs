@@ -165,10 +165,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			[return: MarshalAs( UnmanagedType.Interface )] get;
 		}
 
-		extern void ISurveyObject.set_Value( [In] int Index, [In, MarshalAs( UnmanagedType.Struct )] object Value );
-
-		[return: MarshalAs( UnmanagedType.Struct )]
-		extern object ISurveyObject.get_Value( [In] int Index );
+		extern object ISurveyObject.this[int Index] { get; set; }
 
 		extern int ISurveyObject.ID
 		{

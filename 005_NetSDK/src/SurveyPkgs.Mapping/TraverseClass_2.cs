@@ -63,16 +63,12 @@ namespace ESRI.ArcGIS.SurveyPkgs
 
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
 
 
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object get_Value([In] int Index);
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.Struct)]
-		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([In] int Index);
+		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
 
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -230,12 +230,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			get;
         }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-		extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([In] int Index, [MarshalAs(UnmanagedType.Struct), In] object Value);
-
-        [return: MarshalAs(UnmanagedType.Struct)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([In] int Index);
+		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
 		extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.ID
         {

@@ -92,10 +92,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([In()] int Index, [In(), MarshalAs(UnmanagedType.Struct)]  object Value);
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Struct)]
-		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([In()] int Index);
+		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.ID
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

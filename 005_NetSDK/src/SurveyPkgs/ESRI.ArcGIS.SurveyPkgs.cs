@@ -149,12 +149,7 @@ namespace ESRI.ArcGIS.SurveyPkgs {
             get;
         }
 
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] System.Object Value);
-
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([System.Runtime.InteropServices.In()] int Index);
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.this[int Index] { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
 
         extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.ID {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -117,10 +117,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			get;
 		}
 
-		extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([In] int Index, [In , MarshalAs(UnmanagedType.Struct)] object Value);
-
-		[return: MarshalAs(UnmanagedType.Struct)]
-		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([In] int Index);
+		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.this[int Index] { get; set; }
 
 		extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.ID
 		{

@@ -62,9 +62,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		extern void SurveyExt.ISurveyRenderer.Draw([In] int Index, [In] ESRI.ArcGIS.esriSystem.esriDrawPhase DrawPhase, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Display.IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.esriSystem.ITrackCancel TrackCancel) ;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void SurveyExt.ISurveyRenderer.DrawHighlighted([In] int Index, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Display.IColor HighlightColor, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyObjectFilter Filter, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Display.IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.esriSystem.ITrackCancel TrackCancel) ;
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		extern string SurveyExt.ISurveyRenderer.get_DisplayText([In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyObject Object) ;
+		extern string SurveyExt.ISurveyRenderer.this[ESRI.ArcGIS.SurveyExt.ISurveyObject Object] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		extern int SurveyExt.ISurveyRenderer.ClassCount
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]

@@ -263,14 +263,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			get;
 		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		extern void ISurveyObject.set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.Struct)]
-		extern object ISurveyObject.get_Value([In] int Index);
+		extern object ISurveyObject.this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
 		extern int ISurveyObject.ID
 		{

@@ -67,11 +67,7 @@ namespace ESRI.ArcGIS.SurveyPkgs {
         extern ESRI.ArcGIS.SurveyExt.ISurveyClass ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyClass { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern ESRI.ArcGIS.SurveyExt.ISurvey ESRI.ArcGIS.SurveyExt.ISurveyObject.Survey { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern ESRI.ArcGIS.SurveyExt.IEnumSurvey ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyReferences { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([In] int Index);
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyClassID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyID { [MethodImpl(MethodImplOptions.InternalCall)] get; }

@@ -87,11 +87,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		extern ISurveyClass ISurveyObject.SurveyClass { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		extern ISurvey ISurveyObject.Survey { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		extern IEnumSurvey ISurveyObject.SurveyReferences { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		extern void ISurveyObject.set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.Struct)]
-		extern object ISurveyObject.get_Value([In] int Index);
+		extern object ISurveyObject.this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		extern int ISurveyObject.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		extern int ISurveyObject.SurveyClassID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		extern int ISurveyObject.SurveyID { [MethodImpl(MethodImplOptions.InternalCall)] get; }

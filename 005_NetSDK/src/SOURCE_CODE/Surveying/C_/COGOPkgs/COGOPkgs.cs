@@ -132,11 +132,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			[In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.esriSystem.ITrackCancel TrackCancel
 			);
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		extern string ESRI.ArcGIS.SurveyExt.ISurveyRenderer.get_DisplayText(
-			[In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.SurveyExt.ISurveyObject Object
-			);
+		extern string ESRI.ArcGIS.SurveyExt.ISurveyRenderer.this[ESRI.ArcGIS.SurveyExt.ISurveyObject Object] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
 		extern int ESRI.ArcGIS.SurveyExt.ISurveyRenderer.ClassCount
 		{

@@ -150,11 +150,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
         extern ISurveyClass ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyClass { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern ISurvey ESRI.ArcGIS.SurveyExt.ISurveyObject.Survey { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern IEnumSurvey ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyReferences { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([System.Runtime.InteropServices.In]int Index, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([System.Runtime.InteropServices.In]int Index);
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.this[int Index] { get; set; }
         extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.ID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyClassID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.SurveyID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }

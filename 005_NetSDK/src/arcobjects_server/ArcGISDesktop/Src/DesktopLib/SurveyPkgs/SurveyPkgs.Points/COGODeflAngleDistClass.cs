@@ -49,9 +49,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		extern ISurveyClass ISurveyObject.SurveyClass { get; }
 		extern ISurvey ISurveyObject.Survey { get; }
 		extern IEnumSurvey ISurveyObject.SurveyReferences { get; }
-		extern void ISurveyObject.set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
-		[return: MarshalAs(UnmanagedType.Struct)]
-		extern object ISurveyObject.get_Value([In] int Index);
+		extern object ISurveyObject.this[int Index] { get; set; }
 		extern int ISurveyObject.ID { get; }
 		extern int ISurveyObject.SurveyClassID { get; }
 		extern int ISurveyObject.SurveyID { get; }

@@ -9,13 +9,14 @@ using Xunit;
 
 namespace Tests.Interop
 {
-    // Joins each SurveyExt and SurveyDataEx *_Event interface to its provider the way the runtime does for a COM object,
+    // Joins each SurveyExt, SurveyDataEx and SurveyPkgs *_Event interface to its provider the way the runtime does for a COM object,
     // on a stand-in connection-point container.
     public class SurveyExtEventProviderTests
     {
         static readonly Assembly SurveyExt = typeof(ESRI.ArcGIS.SurveyExt.ISurveyEditorEvents_Event).Assembly;
         static readonly Assembly SurveyDataEx = typeof(ESRI.ArcGIS.SurveyDataEx.IAsciiImportWizardDefinitionEvents_Event).Assembly;
-        static readonly Assembly[] Assemblies = { SurveyExt, SurveyDataEx };
+        static readonly Assembly SurveyPkgs = typeof(ESRI.ArcGIS.SurveyPkgs.ITPSComputationEvents_Event).Assembly;
+        static readonly Assembly[] Assemblies = { SurveyExt, SurveyDataEx, SurveyPkgs };
 
         public static IEnumerable<object[]> EventInterfaces() =>
             Assemblies.SelectMany(a => a.GetTypes())
@@ -26,6 +27,7 @@ namespace Tests.Interop
         [Theory]
         [InlineData("ESRI.ArcGIS.SurveyExt", 14)]
         [InlineData("ESRI.ArcGIS.SurveyDataEx", 2)]
+        [InlineData("ESRI.ArcGIS.SurveyPkgs", 4)]
         public void EveryEventInterfaceHasAProvider(string assembly, int count) =>
             Assert.Equal(count, EventInterfaces().Count(e => Type.GetType((string)e[0], true).Assembly.GetName().Name == assembly));
 

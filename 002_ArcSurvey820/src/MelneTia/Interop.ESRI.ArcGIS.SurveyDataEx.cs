@@ -104,6 +104,20 @@ namespace ESRI.ArcGIS.SurveyDataEx
         extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Easting { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
         extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Northing { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
         extern object ESRI.ArcGIS.SurveyDataEx.ICoordinateData.Height { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.StdDevPosition { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.StdDevHeight { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.M0 { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Qxx { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Qxy { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Qxz { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Qyy { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Qyz { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Qzz { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern ESRI.ArcGIS.Geometry.ISpatialReference ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Date { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Easting { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Northing { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
+        extern object ESRI.ArcGIS.SurveyExt.ISurveyCoordinate.Height { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In(), MarshalAs(UnmanagedType.Struct)] set; }
     }
     
     

@@ -145,12 +145,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			get;
 		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		extern void ESRI.ArcGIS.SurveyExt.ISurveyObject.set_Value([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object Value);
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.Struct)]
-		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.get_Value([In] int Index);
+		extern object ESRI.ArcGIS.SurveyExt.ISurveyObject.this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
 		extern int ESRI.ArcGIS.SurveyExt.ISurveyObject.ID
 		{
@@ -212,5 +207,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern ESRI.ArcGIS.SurveyExt.ISurveyObject ESRI.ArcGIS.SurveyExt.ISurveyObject.get_RelObject([In] int ObjID, [In] int ClassID);
+		public virtual extern event ICOGOComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+		public virtual extern event ICOGOComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
 using ESRI.ArcGIS.DataSourcesFile;
 using ESRI.ArcGIS.Geodatabase;
@@ -48,11 +49,42 @@ namespace AxialGenerator.Tests
             return fc;
         }
 
-        /// <summary>Four buildings in two rows.</summary>
+        /// <summary>Four buildings in two rows (FIDs 1 to 4).</summary>
         public static readonly double[][] TwoRows =
         {
-            new double[] { 10, 10, 40, 25 }, new double[] { 60, 10, 90, 25 },
-            new double[] { 10, 35, 40, 50 }, new double[] { 60, 35, 90, 50 },
+            new double[] { 12, 9, 41, 27 }, new double[] { 58, 11, 88, 24 },
+            new double[] { 9, 34, 38, 52 }, new double[] { 62, 36, 91, 49 },
         };
+
+        /// <summary>The layout written in a new folder; returns the shapefile's path.</summary>
+        public static string Shapefile(params double[][] buildings)
+        {
+            string dir = NewFolder();
+            Write(dir, "blocks", buildings);
+            return Path.Combine(dir, "blocks.shp");
+        }
+
+        public static IPolygon Block(double[] b)
+        {
+            IPolygon plg = new PolygonClass();
+            object m = Type.Missing;
+            ((IGeometryCollection)plg).AddGeometry(Rect(b[0], b[1], b[2], b[3]), ref m, ref m);
+            ((ITopologicalOperator)plg).Simplify();
+            return plg;
+        }
+
+        /// <summary>The length of a line inside the buildings.</summary>
+        public static double InsideBuildings(IPolyline line, double[][] buildings)
+        {
+            return buildings.Sum(b => ((IPolyline)((ITopologicalOperator)line).Intersect(Block(b), esriGeometryDimension.esriGeometry1Dimension)).Length);
+        }
+
+        public static List<IPolyline> Lines(IFeatureClass fc)
+        {
+            var lines = new List<IPolyline>();
+            IFeatureCursor cursor = fc.Search(null, false);
+            for (IFeature f = cursor.NextFeature(); f != null; f = cursor.NextFeature()) lines.Add((IPolyline)f.ShapeCopy);
+            return lines;
+        }
     }
 }

@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using ESRI.ArcGIS.Carto;
 using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.Geometry;
+using ArcMapHost;
 using Xunit;
 
 namespace AxialGenerator.Tests
@@ -11,30 +13,68 @@ namespace AxialGenerator.Tests
         [Fact]
         public void MedialAxesLieBetweenTheOutlinesTheyName()
         {
-            string dir = Layout.NewFolder();
-            IFeatureClass orig = Layout.Write(dir, "blocks", Layout.TwoRows);
-            var map = new MapClass();
-            Assert.True(ComFun.checkAxialFCls(orig));
-            string name, path; double cellsize; bool pass;
-            IFeatureClass lines = ComFun.checkBuildingFCls(orig, out name, out path, out cellsize, out pass);
-            Assert.True(pass);
+            var app = Program.Start(new[] { Layout.Shapefile(Layout.TwoRows) });
+            var command = Program.Item(app, "MedialAxesGen");
+            Assert.True(command.Enabled);
+            using (var dialogs = new Dialogs())
+            {
+                command.OnClick();
+                Assert.StartsWith("MedialAxesGen: Get ", dialogs.Shown[dialogs.Shown.Count - 1]);
+            }
 
-            var voronoi = new RayBucketFromVoronoi(lines, null, null, 1.0, map, map, null);
-            IFeatureClass skel = voronoi.SkeletonVoronoi(1.0, false, path + "\\" + name + "Medial.shp");
-
-            Assert.Equal(System.IO.Path.Combine(dir, "blocksMedial.shp"), System.IO.Path.Combine(((IDataset)skel).Workspace.PathName, ((IDataset)skel).Name + ".shp"));
+            var layer = (IFeatureLayer)app.Doc.Map.Layers[0];
+            Assert.Equal("blocksMedial", layer.Name);
+            IFeatureClass skel = layer.FeatureClass;
             Assert.True(skel.FeatureCount(null) >= 4);
             IFeatureCursor cursor = skel.Search(null, false);
             for (IFeature f = cursor.NextFeature(); f != null; f = cursor.NextFeature())
             {
-                int lid = Convert.ToInt32(f.get_Value(2)), rid = Convert.ToInt32(f.get_Value(3));
+                int lid = Convert.ToInt32(f.get_Value(skel.Fields.FindField("LID"))), rid = Convert.ToInt32(f.get_Value(skel.Fields.FindField("RID")));
                 Assert.NotEqual(lid, rid);
                 IPoint mid = new PointClass();
                 ((ICurve)f.Shape).QueryPoint(esriSegmentExtension.esriNoExtension, 0.5, true, mid);
-                double dl = ((IProximityOperator)lines.GetFeature(lid).Shape).ReturnDistance(mid);
-                double dr = ((IProximityOperator)lines.GetFeature(rid).Shape).ReturnDistance(mid);
-                Assert.True(Math.Abs(dl - dr) <= 2.0, $"axis {f.OID} between {lid} and {rid}: {dl} vs {dr}");
-                Assert.True(Convert.ToDouble(f.get_Value(4)) > 0);
+                IGeometry left = lid == 0 ? (IGeometry)Layout.Rect(0, 0, 100, 60) : Layout.Rect(Layout.TwoRows[lid - 1][0], Layout.TwoRows[lid - 1][1], Layout.TwoRows[lid - 1][2], Layout.TwoRows[lid - 1][3]);
+                IGeometry right = rid == 0 ? (IGeometry)Layout.Rect(0, 0, 100, 60) : Layout.Rect(Layout.TwoRows[rid - 1][0], Layout.TwoRows[rid - 1][1], Layout.TwoRows[rid - 1][2], Layout.TwoRows[rid - 1][3]);
+                double dl = ((IProximityOperator)left).ReturnDistance(mid), dr = ((IProximityOperator)right).ReturnDistance(mid);
+                Assert.True(Math.Abs(dl - dr) <= 1.0, $"axis {f.OID} between {lid} and {rid}: {dl} vs {dr}");
+                Assert.Equal(0, Layout.InsideBuildings((IPolyline)f.Shape, Layout.TwoRows), 6);
+            }
+        }
+
+        [Fact]
+        public void VoronoiRegionsHoldTheirOutlinesAndTheBoundaryRegionHasTwoRings()
+        {
+            IFeatureClass orig = Layout.Write(Layout.NewFolder(), "blocks", Layout.TwoRows);
+            string name, path; double cellsize; bool pass;
+            IFeatureClass lines = ComFun.checkBuildingFCls(orig, out name, out path, out cellsize, out pass);
+            var raster = new SkeletonRaster(lines, 0.5, false, 0, null);
+            ArrayList plgs, rings, edges; IFeatureClass regions; int envID;
+            Assert.True(raster.Skeletonize(out plgs, out rings, out edges, out regions, out envID));
+
+            Assert.Equal(0, envID);
+            Assert.Equal(5, regions.FeatureCount(null));
+            for (int i = 1; i <= 4; i++)
+                Assert.True(((IRelationalOperator)plgs[i]).Contains(lines.GetFeature(i).ShapeCopy));
+            foreach (bspSkeleton edge in edges)
+            {
+                Assert.NotEqual(edge.leftBuildingID, edge.rightBuilgingID);
+                Assert.True(((IRelationalOperator)edge.skelLine).Disjoint(lines.GetFeature(edge.leftBuildingID).ShapeCopy));
+            }
+            ComFun.delFCls(lines);
+        }
+
+        [Fact]
+        public void TooCoarseACellSizeIsRefused()
+        {
+            IFeatureClass orig = Layout.Write(Layout.NewFolder(), "blocks", Layout.TwoRows);
+            string name, path; double cellsize; bool pass;
+            IFeatureClass lines = ComFun.checkBuildingFCls(orig, out name, out path, out cellsize, out pass);
+            var raster = new SkeletonRaster(lines, 12, false, 0, null);
+            ArrayList plgs, rings, edges; IFeatureClass regions; int envID;
+            using (var dialogs = new Dialogs())
+            {
+                Assert.False(raster.Skeletonize(out plgs, out rings, out edges, out regions, out envID));
+                Assert.Contains("Illegal Voronoi region", dialogs.Shown[0]);
             }
             ComFun.delFCls(lines);
         }

@@ -94,9 +94,38 @@ namespace ArcMapHost
             var points = args.Skip(shapefiles.Count + 1).Select(p =>
             {
                 var xy = p.Split(',');
-                return new PointClass(double.Parse(xy[0], CultureInfo.InvariantCulture), double.Parse(xy[1], CultureInfo.InvariantCulture));
+                return (IPoint)new PointClass(double.Parse(xy[0], CultureInfo.InvariantCulture), double.Parse(xy[1], CultureInfo.InvariantCulture));
             }).ToList();
 
+            var app = Start(shapefiles);
+            var map = app.Doc.Map;
+            BaseCommand command = Item(app, itemName);
+
+            if (!command.Enabled)
+                Console.WriteLine(command.Caption + " is not enabled.");
+            else
+            {
+                Console.WriteLine("Click " + command.Caption);
+                command.OnClick();
+                var tool = command as ITool;
+                if (tool != null)
+                {
+                    if (points.Count > 0) Drag(app, tool, points);
+                    while (Application.OpenForms.Count > 0) Pump(50);
+                    Print(map);
+                    Console.WriteLine("Deactivate " + command.Caption);
+                    try { tool.Deactivate(); }
+                    catch (Exception ex) { Console.WriteLine("Deactivate: " + ex.GetType().Name + ": " + ex.Message); }
+                }
+                while (Application.OpenForms.Count > 0) Pump(50);
+            }
+            Print(map);
+            return 0;
+        }
+
+        /// <summary>The application with the extensions loaded (AxGenExtension enabled) and the shapefiles as layers; the first is selected.</summary>
+        public static MxApplication Start(IEnumerable<string> shapefiles)
+        {
             var app = new MxApplication();
             object init = app;
             foreach (var progID in new[] { "AxialGenerator.AxGenExtension", "esriSpatialAnalystUI.SAExtension" })
@@ -127,7 +156,12 @@ namespace ArcMapHost
             {
                 DisplayTransformation = new DisplayTransformationClass { VisibleBounds = extent, DeviceFrame = new tagRECT { left = 0, top = 0, right = Device, bottom = Device } }
             };
+            return app;
+        }
 
+        /// <summary>The toolbar's items created by ProgID, each given the application; returns the one named by caption or ProgID (created by ProgID if it is not on the toolbar).</summary>
+        public static BaseCommand Item(MxApplication app, string itemName)
+        {
             var toolbar = new AxialGenerator.AxialGenTooBar();
             Console.WriteLine("Toolbar " + toolbar.Caption);
             var items = new List<BaseCommand>();
@@ -143,40 +177,24 @@ namespace ArcMapHost
                 command = (BaseCommand)MxApplication.CreateByProgID(itemName);
                 command.OnCreate(app);
             }
+            return command;
+        }
 
-            if (!command.Enabled)
-                Console.WriteLine(command.Caption + " is not enabled.");
-            else
+        /// <summary>Mouse down at the first point, moves through the points, up at the last, pumping messages between.</summary>
+        public static void Drag(MxApplication app, ITool tool, IList<IPoint> points)
+        {
+            var transformation = app.Doc.Map.ScreenDisplay.DisplayTransformation;
+            int x, y;
+            transformation.FromMapPoint(points[0], out x, out y);
+            tool.OnMouseDown(1, 0, x, y);
+            foreach (var p in points)
             {
-                Console.WriteLine("Click " + command.Caption);
-                command.OnClick();
-                var tool = command as ITool;
-                if (tool != null)
-                {
-                    if (points.Count > 0)
-                    {
-                        int x, y;
-                        map.ScreenDisplay.DisplayTransformation.FromMapPoint(points[0], out x, out y);
-                        tool.OnMouseDown(1, 0, x, y);
-                        foreach (var p in points)
-                        {
-                            map.ScreenDisplay.DisplayTransformation.FromMapPoint(p, out x, out y);
-                            tool.OnMouseMove(1, 0, x, y);
-                            Pump(200);
-                        }
-                        tool.OnMouseUp(1, 0, x, y);
-                        Pump(200);
-                    }
-                    while (Application.OpenForms.Count > 0) Pump(50);
-                    Print(map);
-                    Console.WriteLine("Deactivate " + command.Caption);
-                    try { tool.Deactivate(); }
-                    catch (Exception ex) { Console.WriteLine("Deactivate: " + ex.GetType().Name + ": " + ex.Message); }
-                }
-                while (Application.OpenForms.Count > 0) Pump(50);
+                transformation.FromMapPoint(p, out x, out y);
+                tool.OnMouseMove(1, 0, x, y);
+                Pump(200);
             }
-            Print(map);
-            return 0;
+            tool.OnMouseUp(1, 0, x, y);
+            Pump(200);
         }
 
         static void Print(MapClass map)
@@ -193,7 +211,7 @@ namespace ArcMapHost
         }
 
         /// <summary>Runs the Windows Forms message loop for a while, so that timers fire.</summary>
-        static void Pump(int milliseconds)
+        public static void Pump(int milliseconds)
         {
             var end = DateTime.Now.AddMilliseconds(milliseconds);
             while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(5); }

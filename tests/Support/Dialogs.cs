@@ -4,6 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+// The jobs share static state (open shapefiles, the boundary, Windows Forms): run the tests one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AxialGenerator.Tests
 {
     /// <summary>

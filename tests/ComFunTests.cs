@@ -13,14 +13,7 @@ namespace AxialGenerator.Tests
         [Fact]
         public void APointLayerIsRefused()
         {
-            var ws = (IFeatureWorkspace)new ShapefileWorkspaceFactoryClass().OpenFromFile(Layout.NewFolder(), 0);
-            IFieldsEdit fields = new FieldsClass();
-            IFieldEdit shape = new FieldClass();
-            IGeometryDefEdit def = new GeometryDefClass();
-            def.GeometryType = esriGeometryType.esriGeometryPoint;
-            shape.Name = "SHAPE"; shape.Type = esriFieldType.esriFieldTypeGeometry; shape.GeometryDef = def;
-            fields.AddField(shape);
-            IFeatureClass points = ws.CreateFeatureClass("points", fields, null, null, esriFeatureType.esriFTSimple, "SHAPE", "");
+            IFeatureClass points = Layout.Create(Layout.NewFolder(), "points", esriGeometryType.esriGeometryPoint);
             using (var dialogs = new Dialogs())
             {
                 Assert.False(ComFun.checkAxialFCls(points));
@@ -32,14 +25,7 @@ namespace AxialGenerator.Tests
         public void PolygonOutlinesBecomeClosedRingsWithOIDsFromZeroAndTheBoundaryIsFound()
         {
             string dir = Layout.NewFolder();
-            var ws = (IFeatureWorkspace)new ShapefileWorkspaceFactoryClass().OpenFromFile(dir, 0);
-            IFieldsEdit fields = new FieldsClass();
-            IFieldEdit shape = new FieldClass();
-            IGeometryDefEdit def = new GeometryDefClass();
-            def.GeometryType = esriGeometryType.esriGeometryPolygon;
-            shape.Name = "SHAPE"; shape.Type = esriFieldType.esriFieldTypeGeometry; shape.GeometryDef = def;
-            fields.AddField(shape);
-            IFeatureClass polygons = ws.CreateFeatureClass("plg", fields, null, null, esriFeatureType.esriFTSimple, "SHAPE", "");
+            IFeatureClass polygons = Layout.Create(dir, "plg", esriGeometryType.esriGeometryPolygon);
             IFeatureCursor insert = polygons.Insert(true);
             foreach (var b in new[] { Layout.TwoRows[0], new double[] { 0, 0, 100, 60 }, Layout.TwoRows[3] })
             {

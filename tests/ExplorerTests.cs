@@ -60,20 +60,7 @@ namespace AxialGenerator.Tests
         public void BucketLinkShowsTheBucketsOfAnAxialLineLayer()
         {
             string shp = Layout.Shapefile(Layout.TwoRows);
-            var ws = (IFeatureWorkspace)new ShapefileWorkspaceFactoryClass().OpenFromFile(Path.GetDirectoryName(shp), 0);
-            IFieldsEdit fields = new FieldsClass();
-            foreach (var name in new[] { "ID", "FromObjID", "ToObjID" })
-            {
-                IFieldEdit field = new FieldClass();
-                field.Name = name; field.Type = esriFieldType.esriFieldTypeInteger;
-                fields.AddField(field);
-            }
-            IFieldEdit shape = new FieldClass();
-            IGeometryDefEdit def = new GeometryDefClass();
-            def.GeometryType = esriGeometryType.esriGeometryPolyline;
-            shape.Name = "SHAPE"; shape.Type = esriFieldType.esriFieldTypeGeometry; shape.GeometryDef = def;
-            fields.AddField(shape);
-            IFeatureClass axial = ws.CreateFeatureClass("blocksAxial", fields, null, null, esriFeatureType.esriFTSimple, "SHAPE", "");
+            IFeatureClass axial = Layout.Create(Path.GetDirectoryName(shp), "blocksAxial", esriGeometryType.esriGeometryPolyline, "ID", "FromObjID", "ToObjID");
             IFeatureBuffer buf = axial.CreateFeatureBuffer();
             buf.Shape = ComFun.get2PtLine(new PointClass(0, 31), new PointClass(100, 31));
             buf.set_Value(3, 0); buf.set_Value(4, 0);

@@ -27,17 +27,29 @@ namespace AxialGenerator.Tests
             return (IPolyline)pc;
         }
 
-        /// <summary>A 100 x 60 boundary with buildings given as x0,y0,x1,y1 (the boundary is FID 0).</summary>
-        public static IFeatureClass Write(string dir, string name, params double[][] buildings)
+        /// <summary>A new shapefile in the folder, with integer fields.</summary>
+        public static IFeatureClass Create(string dir, string name, esriGeometryType type, params string[] intFields)
         {
             var ws = (IFeatureWorkspace)new ShapefileWorkspaceFactoryClass().OpenFromFile(dir, 0);
             IFieldsEdit fields = new FieldsClass();
+            foreach (var f in intFields)
+            {
+                IFieldEdit field = new FieldClass();
+                field.Name = f; field.Type = esriFieldType.esriFieldTypeInteger;
+                fields.AddField(field);
+            }
             IFieldEdit shape = new FieldClass();
             IGeometryDefEdit def = new GeometryDefClass();
-            def.GeometryType = esriGeometryType.esriGeometryPolyline;
+            def.GeometryType = type;
             shape.Name = "SHAPE"; shape.Type = esriFieldType.esriFieldTypeGeometry; shape.GeometryDef = def;
             fields.AddField(shape);
-            var fc = ws.CreateFeatureClass(name, fields, null, null, esriFeatureType.esriFTSimple, "SHAPE", "");
+            return ws.CreateFeatureClass(name, fields, null, null, esriFeatureType.esriFTSimple, "SHAPE", "");
+        }
+
+        /// <summary>A 100 x 60 boundary with buildings given as x0,y0,x1,y1 (the boundary is FID 0).</summary>
+        public static IFeatureClass Write(string dir, string name, params double[][] buildings)
+        {
+            var fc = Create(dir, name, esriGeometryType.esriGeometryPolyline);
             var cursor = fc.Insert(true);
             foreach (var b in new[] { new double[] { 0, 0, 100, 60 } }.Concat(buildings))
             {

@@ -10,6 +10,13 @@ namespace AxialGenerator.Tests
 {
     public class MedialAxesGenTests
     {
+        /// <summary>The outline with the FID: the boundary is 0, the buildings follow.</summary>
+        static IPolyline Outline(int fid)
+        {
+            double[] b = fid == 0 ? new double[] { 0, 0, 100, 60 } : Layout.TwoRows[fid - 1];
+            return Layout.Rect(b[0], b[1], b[2], b[3]);
+        }
+
         [Fact]
         public void MedialAxesLieBetweenTheOutlinesTheyName()
         {
@@ -33,9 +40,7 @@ namespace AxialGenerator.Tests
                 Assert.NotEqual(lid, rid);
                 IPoint mid = new PointClass();
                 ((ICurve)f.Shape).QueryPoint(esriSegmentExtension.esriNoExtension, 0.5, true, mid);
-                IGeometry left = lid == 0 ? (IGeometry)Layout.Rect(0, 0, 100, 60) : Layout.Rect(Layout.TwoRows[lid - 1][0], Layout.TwoRows[lid - 1][1], Layout.TwoRows[lid - 1][2], Layout.TwoRows[lid - 1][3]);
-                IGeometry right = rid == 0 ? (IGeometry)Layout.Rect(0, 0, 100, 60) : Layout.Rect(Layout.TwoRows[rid - 1][0], Layout.TwoRows[rid - 1][1], Layout.TwoRows[rid - 1][2], Layout.TwoRows[rid - 1][3]);
-                double dl = ((IProximityOperator)left).ReturnDistance(mid), dr = ((IProximityOperator)right).ReturnDistance(mid);
+                double dl = ((IProximityOperator)Outline(lid)).ReturnDistance(mid), dr = ((IProximityOperator)Outline(rid)).ReturnDistance(mid);
                 Assert.True(Math.Abs(dl - dr) <= 1.0, $"axis {f.OID} between {lid} and {rid}: {dl} vs {dr}");
                 Assert.Equal(0, Layout.InsideBuildings((IPolyline)f.Shape, Layout.TwoRows), 6);
             }

@@ -31,13 +31,10 @@ namespace AxialGenerator
         #endregion
 
         private esriExtensionState m_state = esriExtensionState.esriESDisabled;
-        private object m_application;
 
-        public void Startup(ref object initializationData) { m_application = initializationData; }
-        public void Shutdown() { m_application = null; }
+        public void Startup(ref object initializationData) { }
+        public void Shutdown() { }
 
-        public string ProductName { get { return "AxialGen 1.0"; } }
-        public string Description { get { return "AxialGen 1.0\r\nMedial axes, isovists and axial lines of the open space between buildings."; } }
         public esriExtensionState State
         {
             get { return m_state; }

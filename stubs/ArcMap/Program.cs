@@ -28,17 +28,10 @@ namespace ArcMapHost
     {
         public MapClass Map = new MapClass();
         public IMap FocusMap { get { return Map; } }
-        public IActiveView ActiveView { get { return Map; } }
         public object SelectedItem { get; set; }
-        public string Title { get { return "Untitled"; } }
     }
 
-    public class StatusBar : IStatusBar
-    {
-        readonly Dictionary<int, string> panes = new Dictionary<int, string>();
-        public string get_Message(int pane) { string m; return panes.TryGetValue(pane, out m) ? m : ""; }
-        public void set_Message(int pane, string message) { panes[pane] = message; Console.WriteLine("[status] " + message); }
-    }
+    public class StatusBar : IStatusBar { }
 
     /// <summary>The Spatial Analyst extension, as ArcMap lists it (its raster operations are in the ArcObjects stand-in).</summary>
     [ProgId("esriSpatialAnalystUI.SAExtension")]
@@ -46,8 +39,6 @@ namespace ArcMapHost
     {
         public void Startup(ref object initializationData) { }
         public void Shutdown() { }
-        public string ProductName { get { return "Spatial Analyst"; } }
-        public string Description { get { return "Spatial Analyst"; } }
         public esriExtensionState State { get; set; } = esriExtensionState.esriESDisabled;
     }
 

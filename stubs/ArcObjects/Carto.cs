@@ -14,11 +14,10 @@ namespace ESRI.ArcGIS.Carto
         string get_TipText(double x, double y, double Tolerance);
         void Draw(ESRI.ArcGIS.esriSystem.esriDrawPhase DrawPhase, IDisplay Display, ESRI.ArcGIS.esriSystem.ITrackCancel TrackCancel);
     }
-    public interface IFeatureLayer : ILayer { string Name { get; set; } bool Visible { get; set; } IFeatureClass FeatureClass { get; set; } }
+    public interface IFeatureLayer : ILayer { string Name { get; set; } IFeatureClass FeatureClass { get; set; } }
     public class FeatureLayerClass : IFeatureLayer
     {
         public string Name { get; set; }
-        public bool Visible { get; set; } = true;
         public IFeatureClass FeatureClass { get; set; }
         public string get_TipText(double x, double y, double Tolerance) { return null; }
         public void Draw(ESRI.ArcGIS.esriSystem.esriDrawPhase DrawPhase, IDisplay Display, ESRI.ArcGIS.esriSystem.ITrackCancel TrackCancel) { }
@@ -37,15 +36,12 @@ namespace ESRI.ArcGIS.Carto
         IEnvelope Extent { get; set; }
         IScreenDisplay ScreenDisplay { get; }
         void PartialRefresh(esriViewDrawPhase phase, object data, IEnvelope envelope);
-        void Refresh();
     }
     public interface IGraphicsContainer
     {
         void AddElement(IElement element, int zorder);
         void DeleteElement(IElement element);
         void DeleteAllElements();
-        void Reset();
-        IElement Next();
     }
     public interface IMap
     {
@@ -61,7 +57,6 @@ namespace ESRI.ArcGIS.Carto
     {
         public readonly List<ILayer> Layers = new List<ILayer>();
         public readonly List<IElement> Elements = new List<IElement>();
-        int next;
         public int Refreshes;
         public string Name { get; set; } = "Layers";
         public int LayerCount { get { return Layers.Count; } }
@@ -71,14 +66,11 @@ namespace ESRI.ArcGIS.Carto
         public IEnvelope Extent { get; set; }
         public IScreenDisplay ScreenDisplay { get; set; }
         public void PartialRefresh(esriViewDrawPhase phase, object data, IEnvelope envelope) { Refreshes++; }
-        public void Refresh() { Refreshes++; }
         public void AddElement(IElement element, int zorder) { if (!Elements.Contains(element)) Elements.Add(element); }
         public void DeleteElement(IElement element)
         {
             if (!Elements.Remove(element)) throw new ArgumentException("The element is not in the graphics container.");
         }
         public void DeleteAllElements() { Elements.Clear(); }
-        public void Reset() { next = 0; }
-        public IElement Next() { return next < Elements.Count ? Elements[next++] : null; }
     }
 }

@@ -135,7 +135,6 @@ namespace ESRI.ArcGIS.DataSourcesFile
 
         public string AliasName { get { return Name; } }
         public string ShapeFieldName { get { return "Shape"; } }
-        public string OIDFieldName { get { return "FID"; } }
         public esriGeometryType ShapeType { get; private set; }
         public IFields Fields { get { return AllFields; } }
         public int FeatureCount(IQueryFilter filter) { return Rows.Count(r => SpatialFilterClass.Matches(filter, r)); }
@@ -143,7 +142,6 @@ namespace ESRI.ArcGIS.DataSourcesFile
         public IFeatureCursor Update(IQueryFilter filter, bool recycling) { return Search(filter, recycling); }
         public IFeatureCursor Insert(bool useBuffering) { return new Cursor(this, new List<ShapefileFeature>()); }
         public IFeatureBuffer CreateFeatureBuffer() { return new ShapefileFeature(this, -1); }
-        public IFeature CreateFeature() { var f = new ShapefileFeature(this, Rows.Count); Rows.Add(f); return f; }
         public IFeature GetFeature(int ID)
         {
             if (ID < 0 || ID >= Rows.Count) throw new ArgumentException("No feature with FID " + ID);
@@ -184,7 +182,6 @@ namespace ESRI.ArcGIS.DataSourcesFile
                 fc.Rows.Add(f);
                 return f.OID;
             }
-            public void UpdateFeature(IFeature feature) { fc.Save(); }
             public void Flush() { fc.Save(); }
         }
     }
@@ -200,7 +197,6 @@ namespace ESRI.ArcGIS.DataSourcesFile
         public IGeometry ShapeCopy { get { return Shape == null ? null : (IGeometry)((IClone)Shape).Clone(); } }
         public IEnvelope Extent { get { return Shape.Envelope; } }
         public IFields Fields { get { return fc.AllFields; } }
-        public IFeatureClass Class { get { return fc; } }
         public object get_Value(int index) { return index == 0 ? OID : index == 1 ? Shape : Values[index]; }
         public void set_Value(int index, object value)
         {
@@ -208,7 +204,6 @@ namespace ESRI.ArcGIS.DataSourcesFile
             if (index == 1) Shape = (IGeometry)value; else Values[index] = value;
         }
         public void Store() { fc.Save(); }
-        public void Delete() { throw new NotSupportedException("Deleting one feature is not used by this project."); }
     }
 }
 

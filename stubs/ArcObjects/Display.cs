@@ -5,7 +5,7 @@ using ESRI.ArcGIS.Geometry;
 
 namespace ESRI.ArcGIS.Display
 {
-    public interface IColor { int RGB { get; } byte Transparency { get; set; } }
+    public interface IColor { byte Transparency { get; set; } }
     public interface IRgbColor : IColor { int Red { get; set; } int Green { get; set; } int Blue { get; set; } }
     public class RgbColorClass : IRgbColor
     {
@@ -13,17 +13,16 @@ namespace ESRI.ArcGIS.Display
         public int Green { get; set; }
         public int Blue { get; set; }
         public byte Transparency { get; set; }
-        public int RGB { get { return Red | (Green << 8) | (Blue << 16); } }
     }
     public interface ISymbol { }
     public interface IDisplay { }
     public interface ILineSymbol : ISymbol { double Width { get; set; } IColor Color { get; set; } }
-    public interface IFillSymbol : ISymbol { IColor Color { get; set; } ILineSymbol Outline { get; set; } }
+    public interface IFillSymbol : ISymbol { IColor Color { get; set; } }
     public enum esriSimpleFillStyle { esriSFSSolid = 0, esriSFSNull = 1, esriSFSHollow = 1 }
     public interface ISimpleFillSymbol : IFillSymbol { esriSimpleFillStyle Style { get; set; } }
     public interface IMarkerSymbol : ISymbol { double Size { get; set; } IColor Color { get; set; } }
     public class CartographicLineSymbolClass : ILineSymbol { public double Width { get; set; } public IColor Color { get; set; } }
-    public class SimpleFillSymbolClass : ISimpleFillSymbol { public IColor Color { get; set; } public ILineSymbol Outline { get; set; } public esriSimpleFillStyle Style { get; set; } }
+    public class SimpleFillSymbolClass : ISimpleFillSymbol { public IColor Color { get; set; } public esriSimpleFillStyle Style { get; set; } }
     public class SimpleMarkerSymbolClass : IMarkerSymbol { public double Size { get; set; } public IColor Color { get; set; } }
 
     public interface IDisplayTransformation
@@ -52,5 +51,5 @@ namespace ESRI.ArcGIS.Display
     public struct tagRECT { public int left; public int top; public int right; public int bottom; }
     public interface IScreenDisplay { IDisplayTransformation DisplayTransformation { get; } }
     public class ScreenDisplayClass : IScreenDisplay { public IDisplayTransformation DisplayTransformation { get; set; } }
-    public class CancelTrackerClass : ITrackCancel { public bool CancelOnClick { get; set; } public bool Continue() { return true; } }
+    public class CancelTrackerClass : ITrackCancel { }
 }

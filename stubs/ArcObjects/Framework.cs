@@ -26,7 +26,7 @@ namespace ESRI.ArcGIS.SystemUI
 
 namespace ESRI.ArcGIS.Framework
 {
-    public interface IDocument { string Title { get; } }
+    public interface IDocument { }
     public interface ICommandItem { string Caption { get; } }
     public interface IApplication
     {
@@ -65,13 +65,12 @@ namespace ESRI.ArcGIS.Framework
         public int MaxRange { get; set; }
         public int Position { get; set; }
         public string Message { get { return message; } set { if (value != message) Console.WriteLine("[progress] " + value); message = value; } }
-        public void Step() { Position++; }
     }
 }
 
 namespace ESRI.ArcGIS.ArcMapUI
 {
-    public interface IMxDocument { ESRI.ArcGIS.Carto.IMap FocusMap { get; } object SelectedItem { get; set; } ESRI.ArcGIS.Carto.IActiveView ActiveView { get; } }
+    public interface IMxDocument { ESRI.ArcGIS.Carto.IMap FocusMap { get; } object SelectedItem { get; set; } }
 }
 // Named only in using lines of this project: a namespace needs a type to be seen.
 namespace ESRI.ArcGIS.Controls { public static class ControlsLibrary { } }

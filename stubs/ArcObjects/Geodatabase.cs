@@ -54,7 +54,6 @@ namespace ESRI.ArcGIS.Geodatabase
 
     public interface IQueryFilter { string WhereClause { get; set; } }
     public interface ISpatialFilter : IQueryFilter { IGeometry Geometry { get; set; } string GeometryField { get; set; } esriSpatialRelEnum SpatialRel { get; set; } }
-    public class QueryFilterClass : IQueryFilter { public string WhereClause { get; set; } }
     /// <summary>A spatial filter; its where clause takes comparisons of a field with a number joined by AND, such as "FID &lt;&gt; 3".</summary>
     public class SpatialFilterClass : ISpatialFilter
     {
@@ -125,16 +124,13 @@ namespace ESRI.ArcGIS.Geodatabase
         int OID { get; }
         IGeometry ShapeCopy { get; }
         IEnvelope Extent { get; }
-        IFeatureClass Class { get; }
         void Store();
-        void Delete();
     }
-    public interface IFeatureCursor { IFeature NextFeature(); object InsertFeature(IFeatureBuffer buffer); void UpdateFeature(IFeature feature); void Flush(); }
+    public interface IFeatureCursor { IFeature NextFeature(); object InsertFeature(IFeatureBuffer buffer); void Flush(); }
     public interface IFeatureClass
     {
         string AliasName { get; }
         string ShapeFieldName { get; }
-        string OIDFieldName { get; }
         esriGeometryType ShapeType { get; }
         IFields Fields { get; }
         int FeatureCount(IQueryFilter filter);
@@ -142,7 +138,6 @@ namespace ESRI.ArcGIS.Geodatabase
         IFeatureCursor Update(IQueryFilter filter, bool recycling);
         IFeatureCursor Insert(bool useBuffering);
         IFeatureBuffer CreateFeatureBuffer();
-        IFeature CreateFeature();
         IFeature GetFeature(int ID);
     }
 }

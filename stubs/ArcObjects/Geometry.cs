@@ -19,8 +19,7 @@ namespace ESRI.ArcGIS.Geometry
         esriExtendTangentAtTo = 8, esriExtendPerpendicularAtTo = 16, esriExtendEmbeddedAtTo = 32, esriExtendTangents = 9
     }
 
-    public interface ISpatialReference { string Name { get; } }
-    public class UnknownCoordinateSystemClass : ISpatialReference { public string Name { get { return "Unknown"; } } }
+    public interface ISpatialReference { }
 
     public interface IGeometry
     {
@@ -36,7 +35,6 @@ namespace ESRI.ArcGIS.Geometry
         IPoint FromPoint { get; set; }
         IPoint ToPoint { get; set; }
         double Length { get; }
-        bool IsClosed { get; }
         void ReverseOrientation();
         void QueryPoint(esriSegmentExtension extension, double distanceAlongCurve, bool asRatio, IPoint outPoint);
         void QueryPointAndDistance(esriSegmentExtension extension, IPoint inPoint, bool asRatio, IPoint outPoint,
@@ -51,7 +49,7 @@ namespace ESRI.ArcGIS.Geometry
     public interface IPath : ICurve { }
     public interface IRing : ICurve { void Close(); }
     public interface ISegment : ICurve { }
-    public interface ILine : ISegment { void PutCoords(IPoint from, IPoint to); double Angle { get; } }
+    public interface ILine : ISegment { void PutCoords(IPoint from, IPoint to); }
     public interface IMultipoint : IGeometry { }
     public interface IEnvelope : IGeometry
     {
@@ -83,7 +81,7 @@ namespace ESRI.ArcGIS.Geometry
     }
     public interface ISegmentCollection { int SegmentCount { get; } void AddSegmentCollection(ISegmentCollection segments); }
     public interface IGeometryBag : IGeometry { }
-    public interface IEnumGeometry { void Reset(); IGeometry Next(); int Count { get; } }
+    public interface IEnumGeometry { void Reset(); IGeometry Next(); }
     public interface ITopologicalOperator
     {
         void Simplify();
@@ -91,7 +89,6 @@ namespace ESRI.ArcGIS.Geometry
         IGeometry Intersect(IGeometry other, esriGeometryDimension resultDimension);
         IGeometry Union(IGeometry other);
         IGeometry Difference(IGeometry other);
-        IGeometry Boundary { get; }
     }
     public interface IRelationalOperator
     {
@@ -156,10 +153,6 @@ namespace ESRI.ArcGIS.Geometry
         }
 
         public virtual void Simplify() { }
-        public IGeometry Boundary
-        {
-            get { var b = ToNts().Boundary; return Result(b, b.Dimension == Nts.Dimension.Curve ? esriGeometryType.esriGeometryPolyline : esriGeometryType.esriGeometryMultipoint); }
-        }
         public IGeometry Buffer(double distance) { return Result(ToNts().Buffer(distance), esriGeometryType.esriGeometryPolygon); }
         public IGeometry Intersect(IGeometry other, esriGeometryDimension resultDimension)
         {
@@ -242,7 +235,6 @@ namespace ESRI.ArcGIS.Geometry
             get { var c = AllPoints.LastOrDefault(); return c == null ? new PointClass() : new PointClass(c.X, c.Y) { SpatialReference = SpatialReference }; }
             set { var p = Parts[Parts.Count - 1]; p[p.Count - 1] = new Nts.Coordinate(value.X, value.Y); }
         }
-        public bool IsClosed { get { return Parts.Count > 0 && Parts.All(p => p.Count > 2 && p[0].Equals2D(p[p.Count - 1])); } }
         public virtual void ReverseOrientation() { Parts.Reverse(); foreach (var p in Parts) p.Reverse(); }
 
         // The curve as one chain of segments (parts joined end to start), with the distance at each vertex.
@@ -503,7 +495,6 @@ namespace ESRI.ArcGIS.Geometry
         public LineClass() { Pts.Add(new Nts.Coordinate(0, 0)); Pts.Add(new Nts.Coordinate(0, 0)); }
         public override esriGeometryType GeometryType { get { return esriGeometryType.esriGeometryLine; } }
         public void PutCoords(IPoint from, IPoint to) { Pts = new List<Nts.Coordinate> { new Nts.Coordinate(from.X, from.Y), new Nts.Coordinate(to.X, to.Y) }; }
-        public double Angle { get { return Math.Atan2(Pts[1].Y - Pts[0].Y, Pts[1].X - Pts[0].X); } }
     }
 
     public class EnvelopeClass : GeometryBase, IEnvelope
@@ -545,6 +536,5 @@ namespace ESRI.ArcGIS.Geometry
         public void AddGeometry(IGeometry g, ref object before, ref object after) { Items.Add(g); }
         public void Reset() { next = 0; }
         public IGeometry Next() { return next < Items.Count ? Items[next++] : null; }
-        public int Count { get { return Items.Count; } }
     }
 }

@@ -31,10 +31,8 @@ namespace ESRI.ArcGIS.GeoAnalyst
     }
 
     /// <summary>Turns each 4-connected group of equal cells into one polygon, with the fields ID and GRIDCODE.</summary>
-    public class RasterConversionOpClass : IConversionOp, IRasterAnalysisEnvironment
+    public class RasterConversionOpClass : IConversionOp
     {
-        public IWorkspace OutWorkspace { get; set; }
-        public void SetCellSize(esriRasterEnvSettingEnum envType, ref object cellSizeProvider) { }
         public IGeoDataset RasterDataToPolygonFeatureData(IGeoDataset inRaster, IWorkspace outWorkspace, string outName, bool simplify)
         {
             var g = (CellGrid)inRaster;

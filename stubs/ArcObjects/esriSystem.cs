@@ -8,8 +8,8 @@ namespace ESRI.ArcGIS.esriSystem
     public enum esriExtensionState { esriESEnabled = 1, esriESDisabled = 2, esriESUnavailable = 4 }
     public interface IArray { }
     public interface IExtension { void Startup(ref object initializationData); void Shutdown(); }
-    public interface IExtensionConfig { string ProductName { get; } string Description { get; } esriExtensionState State { get; set; } }
-    public interface IStatusBar { string get_Message(int pane); void set_Message(int pane, string message); }
-    public interface IStepProgressor { int MinRange { get; set; } int MaxRange { get; set; } int Position { get; set; } string Message { get; set; } void Step(); }
-    public interface ITrackCancel { bool CancelOnClick { get; set; } bool Continue(); }
+    public interface IExtensionConfig { esriExtensionState State { get; set; } }
+    public interface IStatusBar { }
+    public interface IStepProgressor { int MinRange { get; set; } int MaxRange { get; set; } int Position { get; set; } string Message { get; set; } }
+    public interface ITrackCancel { }
 }

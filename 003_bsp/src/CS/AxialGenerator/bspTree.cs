@@ -199,7 +199,9 @@ namespace AxialGenerator
                        And the other (FAR) afterwards (n'est-ce pas?) */
                     getChild(currentNode, ray.origin, out nearChild, out farChild);
 
-                    if (dist > max || dist < 0.0)
+                    if (dist == 0.0)   /* origin on the split plane: only the child the ray heads into (front is the min side) */
+                        currentNode = (currentNode.plane.axis == bspAxis.X_axis ? ray.unitVector.x : ray.unitVector.y) < 0 ? currentNode.front : currentNode.back;
+                    else if (dist > max || dist < 0.0)
                         currentNode = nearChild;   /* 2 Near node is needed */
                     else
                         if (dist < min)

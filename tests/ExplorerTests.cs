@@ -57,27 +57,37 @@ namespace AxialGenerator.Tests
         }
 
         [Fact]
-        public void BucketLinkShowsTheBucketsOfAnAxialLineLayer()
+        public void BucketLinkShowsTheBucketsOfTheAxialLineLayerAndRefusesAPointLayer()
         {
-            string shp = Layout.Shapefile(Layout.TwoRows);
-            IFeatureClass axial = Layout.Create(Path.GetDirectoryName(shp), "blocksAxial", esriGeometryType.esriGeometryPolyline, "ID", "FromObjID", "ToObjID");
+            string shp = Layout.Shapefile(Layout.TwoRows), dir = Path.GetDirectoryName(shp);
+            IFeatureClass axial = Layout.Create(dir, "blocksAxial", esriGeometryType.esriGeometryPolyline, "ID", "FromObjID", "ToObjID");
             IFeatureBuffer buf = axial.CreateFeatureBuffer();
             buf.Shape = ComFun.get2PtLine(new PointClass(0, 31), new PointClass(100, 31));
             buf.set_Value(3, 0); buf.set_Value(4, 0);
             axial.Insert(true).InsertFeature(buf);
+            Layout.Create(dir, "points", esriGeometryType.esriGeometryPoint);
 
-            var app = Program.Start(new[] { shp, Path.Combine(Path.GetDirectoryName(shp), "blocksAxial.shp") });
+            var app = Program.Start(new[] { shp, Path.Combine(dir, "blocksAxial.shp"), Path.Combine(dir, "points.shp") });
             var bucketLink = Program.Item(app, "AxialGenerator.cmdBucketLink");
             Assert.True(bucketLink.Enabled);
-            bucketLink.OnClick();
+            app.Doc.SelectedItem = app.Doc.Map.Layers[2];
+            using (var dialogs = new Dialogs())
+            {
+                bucketLink.OnClick();
+                Assert.Contains("polyline or polygon", dialogs.Shown.Single());
+            }
+            Assert.Empty(Application.OpenForms.OfType<frmBucketLink>());
 
-            using (new Dialogs("No")) Program.Item(app, "BucketExplorer").OnClick();
+            app.Doc.SelectedItem = app.Doc.Map.Layers[0];
+            bucketLink.OnClick();
             var form = Application.OpenForms.OfType<frmBucketLink>().Single();
             Assert.Equal(1, form.ShowBuckets());
             form.Close();
             var bucket = (IPolygon)app.Doc.Map.Elements.OfType<PolygonElementClass>().Single().Geometry;
             Assert.True(((IRelationalOperator)((ITopologicalOperator)bucket).Buffer(1e-6)).Contains(Layout.Lines(axial)[0]));
             Assert.Equal(0, AreaInBuildings(bucket), 6);
+            // the skeleton is a temporary class: nothing is left beside the user's data
+            Assert.Equal(new[] { "blocks", "blocksAxial", "points" }, Directory.GetFiles(dir, "*.shp").Select(Path.GetFileNameWithoutExtension).OrderBy(n => n));
         }
     }
 }

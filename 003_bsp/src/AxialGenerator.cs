@@ -118,6 +118,23 @@ namespace AxialGenerator
 
             m_map = m_mxDoc.FocusMap;
             m_act = m_map as IActiveView;
+
+            IFeatureClass pFCls = (m_mxDoc.SelectedItem as IFeatureLayer).FeatureClass;
+            if (!ComFun.checkAxialFCls(pFCls)) return;
+            string name, path; double cellsize; bool pass;
+            IFeatureClass pLineFCls = ComFun.checkBuildingFCls(pFCls, out name, out path, out cellsize, out pass);
+            if (!pass) return;
+
+            bspTree pTree = new bspTree(8, m_act);
+            bspNode pRootNode = pTree.InitTree(pLineFCls);
+            pTree.BuildTree(pRootNode, 0);
+            RayBucketFromVoronoi pRayBucket = new RayBucketFromVoronoi(pLineFCls, pTree, pRootNode, cellsize, m_act, m_map, null);
+            // the skeleton goes beside the temporary line class, not beside the user's data
+            if (pRayBucket.SkeletonVoronoi(cellsize, true, (pLineFCls as IDataset).Workspace.PathName + "\\" + name + "Skel.shp") == null) return;
+            pRayBucket.InitPara();
+            frmBucketLink f = new frmBucketLink();
+            f.Init(pRayBucket, m_map, m_act);
+            f.Show();
         }
 
        

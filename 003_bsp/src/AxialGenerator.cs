@@ -119,7 +119,9 @@ namespace AxialGenerator
             m_map = m_mxDoc.FocusMap;
             m_act = m_map as IActiveView;
 
-            IFeatureClass pFCls = (m_mxDoc.SelectedItem as IFeatureLayer).FeatureClass;
+            IFeatureLayer pFLayer = m_mxDoc.SelectedItem as IFeatureLayer;
+            if (pFLayer == null) return;
+            IFeatureClass pFCls = pFLayer.FeatureClass;
             if (!ComFun.checkAxialFCls(pFCls)) return;
             string name, path; double cellsize; bool pass;
             IFeatureClass pLineFCls = ComFun.checkBuildingFCls(pFCls, out name, out path, out cellsize, out pass);

@@ -48,6 +48,11 @@ namespace AxialGenerator
         public ArrayList Skeletonize()
         {
             IFeatureClass vrRegionFeatCls = getVoroRegoin();
+            if (vrRegionFeatCls == null)
+            {
+                m_ProDlg.HideDialog();
+                return new ArrayList();
+            }
             ArrayList arlEdge = vrEdgeFromVrRegion(vrRegionFeatCls);
 
             return arlEdge;
@@ -70,6 +75,11 @@ namespace AxialGenerator
 
             vrRegionFeatCls = getVoroRegoin();
             EnvFID = -1;
+            if (vrRegionFeatCls == null)
+            {
+                m_ProDlg.HideDialog();
+                return false;
+            }
             bool bValid = ValidateSkeleton(vrRegionFeatCls, m_SourceFeatCls,
                 buildingVrPlgLst, buildingVrRingLst, out EnvFID);
 
@@ -116,7 +126,7 @@ namespace AxialGenerator
 
                 if (!(pPlg as IRelationalOperator).Contains(pSrcFeatCls.GetFeature(nFID).ShapeCopy))
                 {
-                    if (outBoundID == -1)
+                    if (nFID != outBoundID)
                     {
                         MessageBox.Show("Illegal Voronoi region at feature: " + nFID.ToString() + ", please check the resolution.","Warning");
                         return false;

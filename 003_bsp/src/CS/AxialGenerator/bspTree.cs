@@ -115,7 +115,7 @@ namespace AxialGenerator
         }
         private bspGeometry getEnvGeom(double minx, double miny, double maxx, double maxy)
         {
-            int buffer = 1;  
+            int buffer = 0;  
             bspGeometry bspEnvelop = new bspGeometry();
             bspEnvelop.FID = -1; 
             bspPoint2 ptMin = new bspPoint2(minx - buffer, miny - buffer);
@@ -150,9 +150,9 @@ namespace AxialGenerator
                 bspLine = bspGeometryList[Convert.ToInt32(geomList[i])] as bspGeometry;
                 
                 if(geomInNode(bspLine, frontNode))
-                    frontNodeGeomList.Add(bspLine.FID);
+                    frontNodeGeomList.Add(geomList[i]);
                 if (geomInNode(bspLine, backNode))
-                    backNodeGeomList.Add(bspLine.FID);
+                    backNodeGeomList.Add(geomList[i]);
             }
             frontNode.geomList = frontNodeGeomList;
             backNode.geomList = backNodeGeomList;

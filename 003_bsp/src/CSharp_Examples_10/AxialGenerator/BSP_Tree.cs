@@ -47,10 +47,10 @@ namespace AxialGenerator
             BSP_Node pNextTree2 = new BSP_Node(pNextPartition2, pNextGeoList2);
             treeNode.back = pNextTree2;
 
-            ch = pNextGeoList1.Count <= 1;
+            ch = pNextGeoList1.Count <= 1 || pNextGeoList1.Count == pGeoList.Count;
             if (!ch) BuildTree(pNextTree1);
 
-            ch = pNextGeoList2.Count <= 1;
+            ch = pNextGeoList2.Count <= 1 || pNextGeoList2.Count == pGeoList.Count;
             if (!ch) BuildTree(pNextTree2);
         }
 

@@ -294,7 +294,7 @@ namespace AxialGenerator
 
             //修改每条线的相交数量
             for (int i = 0; i < delLnLst.Count; i++)
-                lnConn(delLnLst[i] as bspExtLine, i, lnLst);
+                lnConn(delLnLst[i] as bspExtLine, lnLst.IndexOf(delLnLst[i]), lnLst);
 
             for (int i = 0; i < delLnLst.Count; i++)
                 for (int j = 0; j < delLnLst.Count; j++)
@@ -665,6 +665,8 @@ namespace AxialGenerator
             while (nxtLn != null && nxtLn.length > m_meanWidth)
             {
                 IPolygon nxtLnBkt = m_raybucket.getRayBucket2(nxtLn);
+                if (nxtLnBkt == null)
+                    return;
                 if (m_Animate)
                 {
                     IElement eleBkt2 = animation(nxtLnBkt, 0.5);
@@ -720,6 +722,8 @@ namespace AxialGenerator
                 if (srcLn.length < m_meanWidth)
                     break;
                 srcBkt = m_raybucket.getRayBucket2(srcLn);
+                if (srcBkt == null)
+                    break;
 
                 bktLst.Add(srcBkt);
                 lnLst.Add(srcLn);

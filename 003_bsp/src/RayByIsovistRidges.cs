@@ -207,6 +207,9 @@ namespace AxialGenerator
             bspRay r2Ray = new bspRay(pnt2.X, pnt2.Y, pnt1.X, pnt1.Y);
             bspPoint2 lPt = rayHitPoint(r2Ray, 0, out r2InterObj);
 
+            if (r1InterObj == null || r2InterObj == null)
+                return;
+
             IPolyline pLn = get2PtLine(rPt.x, rPt.y, lPt.x, lPt.y);
 
             bspExtLine eLine = new bspExtLine(rPt, lPt, ridgeLst.Count);
@@ -441,6 +444,9 @@ namespace AxialGenerator
 
 
             }
+
+            if (maxLInterObj == null || maxRInterObj == null)
+                return;
 
             IPolyline pLn = get2PtLine(maxLIsoVerPnt.x, maxLIsoVerPnt.y, maxRIsoVerPnt.x, maxRIsoVerPnt.y);
             pLn.SpatialReference = (m_BuildingFCls as IGeoDataset).SpatialReference;

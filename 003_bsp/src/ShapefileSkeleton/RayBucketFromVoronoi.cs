@@ -98,6 +98,7 @@ namespace AxialGenerator
 
             ComFun.checkSkelFCls(skelFClsFullName, m_Map, m_Act);
 			m_SkelFeatCls = CreateFeatCls(skelFClsFullName, (m_BuildingFeatCls as IGeoDataset).SpatialReference);
+			if (m_SkelFeatCls == null) return null;
 			IFeatureCursor					pCursor	;
 			IFeatureBuffer					pFBUF;
             pCursor = m_SkelFeatCls.Insert(true);
@@ -387,8 +388,8 @@ namespace AxialGenerator
 				ptLast2 = nextValueList1[0] as IPoint;
 				if (pRelation.Contains(ptLast2))
 				{
-					AddBuilding(tBSPSkel, ref buildingList);
 					tBSPSkel = nextValueList1[2] as bspSkeleton;
+					AddBuilding(tBSPSkel, ref buildingList);
 				}
 				else
 				{
@@ -810,7 +811,7 @@ namespace AxialGenerator
 					else if ((lBPt as IRelationalOperator).Within(PtBuffGeometry))
 					{
 						middleLn = get2PtLine(bktLn.ToPoint, rBLn.FromPoint);
-						bktLn = Lns2Ln(bktLn, middleLn, lBLn, null, null);
+						bktLn = Lns2Ln(bktLn, middleLn, rBLn, null, null);
 					}
 					else if ((lBPt as IRelationalOperator).Within(FromBuffGeometry))
 					{
@@ -872,6 +873,7 @@ namespace AxialGenerator
 				}
 				else if ((rBLn.FromPoint as IRelationalOperator).Within(FromBuffGeometry))
 				{
+					rBLn.ReverseOrientation();
 					bktLn.ReverseOrientation();
 					middleLn = get2PtLine(bktLn.ToPoint, lBLn.FromPoint);
 					bktLn = Lns2Ln(rBLn, bktLn, middleLn, lBLn, null);
@@ -1195,6 +1197,7 @@ namespace AxialGenerator
                     bspSkelLstOut.RemoveAt(bspSkelLstOut.Count - 1);
                     skelLnLstOut.RemoveAt(skelLnLstOut.Count - 1);
                 }
+                else if (!isSame) break;
                 tempEndGeo = tempGeo;
 			}
 			if (tempGeo != null && !(pRelationEnd.Within(tempGeo))) MessageBox.Show("Topo skeleton Error.", "Warning");

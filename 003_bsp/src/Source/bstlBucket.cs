@@ -227,6 +227,7 @@ namespace AxialGenerator
         public override void OnMouseUp(int Button, int Shift, int X, int Y)
         {
             if (m_StartPoint == null) return;
+            m_CurPoint = m_act.ScreenDisplay.DisplayTransformation.ToMapPoint(X, Y);
             if ((m_StartPoint as IRelationalOperator).Contains(m_CurPoint)) return;
             IPolyline pLn = ComFun.get2PtLine(m_StartPoint, m_CurPoint);
             bool ckInter = ComFun.LnInterFeatCls(m_lineBuildingFCls, pLn);

@@ -128,6 +128,8 @@ namespace AxialGenerator
                         hitgeo1 = rtgeo1; hitgeo2 = rtgeo2;
                     }
                 }
+                if (hitgeo1 == null || hitgeo2 == null)
+                    continue;
                 IPolyline pLine = get2PtLine(hitpt1.x, hitpt1.y, hitpt2.x, hitpt2.y);
                 if (bucketRelOpt.Contains(pLine))
                     continue;

@@ -202,7 +202,7 @@ namespace AxialGenerator
 
             AllRay2AxialSeacrh axlRayByVer = new AllRay2AxialSeacrh(pRayBucket, m_skelFCls, m_act);
             IFeatureClass fCls = axlRayByVer.AxialSearch(rayLst, fmsg.bAnimate, fmsg.overRatio, fmsg.searchType, fmsg.bGraphciDraw, out axialLst);
-            if (fmsg.bAddMap) { IFeatureClass pFC = AxialRay2Shp(axialLst, fmsg.outFullFileName); IFeatureLayer pFLyr = new FeatureLayerClass(); pFLyr.FeatureClass = pFC; pFLyr.Name = (pFC as IDataset).Name; m_map.AddLayer(pFLyr); }
+            if (fmsg.bAddMap) { IFeatureClass pFC = AxialRay2Shp(axialLst, fmsg.outFullFileName); if (pFC != null) { IFeatureLayer pFLyr = new FeatureLayerClass(); pFLyr.FeatureClass = pFC; pFLyr.Name = (pFC as IDataset).Name; m_map.AddLayer(pFLyr); } }
 
             m_act.PartialRefresh(esriViewDrawPhase.esriViewGeography, null, null);
 
@@ -347,6 +347,7 @@ namespace AxialGenerator
         private IFeatureClass AxialRay2Shp(ArrayList rayLst, string outDir)
         {
             IFeatureClass pOutputFtCls = CreateFeatCls(outDir);
+            if (pOutputFtCls == null) return null;
             bspExtLine ray = null;
             IFeatureCursor pFCursor = pOutputFtCls.Insert(true);
 

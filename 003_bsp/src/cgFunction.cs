@@ -504,7 +504,7 @@ namespace AxialGenerator
         {
             double A, B, C;
             lineEquation(sourceLine.frompoint, sourceLine.topoint, out A, out B, out C);
-            double tmp = A * inPt.y - B * inPt.x;
+            double tmp = A * inPt.x + B * inPt.y + C;
             return tmp > 0;
         }
 

@@ -339,7 +339,7 @@ namespace AxialGenerator
                 }
                 catch (Exception e)
                 {
-                    m_PntEle = null; m_IsovistEle = null;m_IsoRidgeEle=null;m_bDrawing = false; m_Timer.Enabled = false;
+                    m_bDrawing = false; m_Timer.Enabled = false;
                     m_act.PartialRefresh(esriViewDrawPhase.esriViewGraphics, System.Type.Missing, m_act.Extent);
                     MessageBox.Show(e.ToString(),"IsovisExplorer");                    
                 }

@@ -61,6 +61,14 @@ namespace ESRI.ArcGIS.SurveyPkgs
     [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface ISurveyExtensionTPSPkg : ESRI.ArcGIS.SurveyExt.ISurveyExtension
     {
+        [DispId(1610678272)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Init(
                         [In, MarshalAs(UnmanagedType.Interface)]ESRI.ArcGIS.SurveyExt.ISurveyHelper Helper);

@@ -274,6 +274,7 @@ namespace AxialGenerator
             tree.BuildTree(rootNode, 0);
             RayBucketFromVoronoi skeleton = new RayBucketFromVoronoi(m_lineBuildingFCls, tree, rootNode, cellsize, m_act, m_map, m_sBar);
             m_skelFCls = skeleton.SkeletonVoronoi(cellsize, true, m_origPath + "\\" + m_origName + "Skel.shp");
+            if (m_skelFCls == null) { cancel(); return; }
             skeleton.InitPara();
 
             /////////////////////////////////////////////////////////////////////////////////////start axial by isovist

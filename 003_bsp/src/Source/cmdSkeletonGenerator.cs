@@ -158,6 +158,11 @@ namespace AxialGenerator
             
             RayBucketFromVoronoi voronoi = new RayBucketFromVoronoi(m_lineBuildingFCls, null, null, frm.cellsize, pAct, pMap, pStatus);
             m_skelFCls = voronoi.SkeletonVoronoi(frm.cellsize, false, frm.outFullFileName);
+            if (m_skelFCls == null)
+            {
+                ComFun.delFCls(m_lineBuildingFCls);
+                return;
+            }
 
             if (frm.add)
             {

@@ -193,6 +193,7 @@ namespace AxialGenerator
             if (!bxo) return;
 
             m_skelFCls = pRayBucket.SkeletonVoronoi(cll, true, m_origPath + "\\" + m_origName + "Skel.shp");
+            if (m_skelFCls == null) { ComFun.delFCls(m_lineBuildingFCls); return; }
             pRayBucket.InitPara();
 
             AllRayByIsovistRidges rayByVer = new 

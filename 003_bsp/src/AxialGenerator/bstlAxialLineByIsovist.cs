@@ -288,10 +288,13 @@ namespace AxialGenerator
             if (!bAddSkeleton)
             {
                 IFeatureClass skelFeatCls = saveRay2Shp(pAxialLineLst, pFormAxialIsovist.outFullFileName);
-                IFeatureLayer skelFeatLay = new FeatureLayerClass();
-                skelFeatLay.FeatureClass = skelFeatCls;
-                skelFeatLay.Name = ((IDataset)skelFeatCls).Name;
-                m_map.AddLayer(skelFeatLay);
+                if (skelFeatCls != null)
+                {
+                    IFeatureLayer skelFeatLay = new FeatureLayerClass();
+                    skelFeatLay.FeatureClass = skelFeatCls;
+                    skelFeatLay.Name = ((IDataset)skelFeatCls).Name;
+                    m_map.AddLayer(skelFeatLay);
+                }
             }
             cancel();
 
@@ -305,6 +308,7 @@ namespace AxialGenerator
         private IFeatureClass saveRay2Shp(ArrayList rayLst, string outFullFileName)
         {
             IFeatureClass pFCls = CreateFeatCls(outFullFileName, esriGeometryType.esriGeometryPolyline);
+            if (pFCls == null) return null;
             bspExtLine extensionLine = null;
             IFeatureCursor pInsertCursor;
             IFeatureBuffer pFeatBuff = null;

@@ -36,13 +36,19 @@ namespace AxialGenerator.Tests
         }
 
         [Fact]
-        public void AStartLineAcrossABuildingIsRefused()
+        public void AClickOrAStartLineAcrossABuildingIsRefused()
         {
             var app = Program.Start(new[] { Layout.Shapefile(Layout.TwoRows) });
             var tool = Program.Item(app, "AxialGenL");
             using (var dialogs = new Dialogs("OK"))
             {
                 tool.OnClick();
+                // pressed and released at one point, with no move between: no start line
+                int x, y;
+                app.Doc.Map.ScreenDisplay.DisplayTransformation.FromMapPoint(new PointClass(50, 30), out x, out y);
+                ((ITool)tool).OnMouseDown(1, 0, x, y);
+                ((ITool)tool).OnMouseUp(1, 0, x, y);
+                Assert.Single(dialogs.Shown);
                 Program.Drag(app, (ITool)tool, new IPoint[] { new PointClass(30, 30), new PointClass(30, 20) });
                 Assert.Equal("AxialGen 1.0: The start axial line is intersected with buildings, please redo it.", dialogs.Shown.Last());
             }

@@ -47,17 +47,23 @@ namespace AxialGenerator.Tests
             {
                 tool.OnClick();
                 Program.Drag(app, (ITool)tool, new IPoint[] { new PointClass(48, 31), new PointClass(52, 29) });
+                // a later click with no move draws no ray to the last one's end
+                int x, y;
+                app.Doc.Map.ScreenDisplay.DisplayTransformation.FromMapPoint(new PointClass(30, 31), out x, out y);
+                ((ITool)tool).OnMouseDown(1, 0, x, y);
+                ((ITool)tool).OnMouseUp(1, 0, x, y);
             }
             var bucket = (IPolygon)app.Doc.Map.Elements.OfType<PolygonElementClass>().Single().Geometry;
             var ray = (IPolyline)app.Doc.Map.Elements.OfType<LineElementClass>().Single().Geometry;
             Assert.True(((IRelationalOperator)((ITopologicalOperator)bucket).Buffer(1e-6)).Contains(ray));
+            Assert.True(((IProximityOperator)ray).ReturnDistance(new PointClass(50, 30)) < 1e-6);
             Assert.Equal(0, AreaInBuildings(bucket), 6);
             // ArcMap would release the skeleton class as a COM object; the stand-in's objects are not COM objects.
             Assert.Throws<ArgumentException>(() => ((ITool)tool).Deactivate());
         }
 
         [Fact]
-        public void BucketLinkShowsTheBucketsOfTheAxialLineLayerAndRefusesAPointLayer()
+        public void BucketLinkShowsTheBucketsOfTheAxialLineLayerAndRefusesAPointLayerOrNone()
         {
             string shp = Layout.Shapefile(Layout.TwoRows), dir = Path.GetDirectoryName(shp);
             IFeatureClass axial = Layout.Create(dir, "blocksAxial", esriGeometryType.esriGeometryPolyline, "ID", "FromObjID", "ToObjID");
@@ -70,6 +76,8 @@ namespace AxialGenerator.Tests
             var app = Program.Start(new[] { shp, Path.Combine(dir, "blocksAxial.shp"), Path.Combine(dir, "points.shp") });
             var bucketLink = Program.Item(app, "AxialGenerator.cmdBucketLink");
             Assert.True(bucketLink.Enabled);
+            app.Doc.SelectedItem = null;
+            bucketLink.OnClick();
             app.Doc.SelectedItem = app.Doc.Map.Layers[2];
             using (var dialogs = new Dialogs())
             {

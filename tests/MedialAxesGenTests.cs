@@ -68,13 +68,17 @@ namespace AxialGenerator.Tests
             ComFun.delFCls(lines);
         }
 
-        [Fact]
-        public void TooCoarseACellSizeIsRefused()
+        [Theory]
+        [InlineData(false, 12)]
+        [InlineData(true, 2)] // a thin wall 0.5 from its neighbours: its region misses it, after the boundary's region
+        public void TooCoarseACellSizeIsRefused(bool thinWall, double coarse)
         {
-            IFeatureClass orig = Layout.Write(Layout.NewFolder(), "blocks", Layout.TwoRows);
+            IFeatureClass orig = Layout.Write(Layout.NewFolder(), "blocks", thinWall
+                ? new[] { new double[] { 10, 10, 40, 25 }, new double[] { 40.5, 10, 41, 50 }, new double[] { 41.5, 10, 90, 50 } }
+                : Layout.TwoRows);
             string name, path; double cellsize; bool pass;
             IFeatureClass lines = ComFun.checkBuildingFCls(orig, out name, out path, out cellsize, out pass);
-            var raster = new SkeletonRaster(lines, 12, false, 0, null);
+            var raster = new SkeletonRaster(lines, coarse, false, 0, null);
             ArrayList plgs, rings, edges; IFeatureClass regions; int envID;
             using (var dialogs = new Dialogs())
             {

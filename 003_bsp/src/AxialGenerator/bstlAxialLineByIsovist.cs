@@ -214,6 +214,7 @@ namespace AxialGenerator
 
         public override void OnMouseDown(int Button, int Shift, int X, int Y)
         {
+            m_CurPoint = null;
             m_StartPoint = this.m_act.ScreenDisplay.DisplayTransformation.ToMapPoint(X, Y);
             if (m_EnvGeo != null && !((IRelationalOperator)m_StartPoint).Within(m_EnvGeo)) m_StartPoint = null;
         }
@@ -230,7 +231,7 @@ namespace AxialGenerator
 
         public override void OnMouseUp(int Button, int Shift, int X, int Y)
         {
-            if (m_StartPoint == null) return;
+            if (m_StartPoint == null || m_CurPoint == null) return;
             if (((IRelationalOperator)m_StartPoint).Contains((IGeometry)m_CurPoint)) return;
             IPolyline pLine =  ComFun.get2PtLine(m_StartPoint, m_CurPoint);
             if (!ComFun.LnInterFeatCls(m_lineBuildingFCls, pLine))
@@ -273,6 +274,7 @@ namespace AxialGenerator
             tree.BuildTree(rootNode, 0);
             RayBucketFromVoronoi skeleton = new RayBucketFromVoronoi(m_lineBuildingFCls, tree, rootNode, cellsize, m_act, m_map, m_sBar);
             m_skelFCls = skeleton.SkeletonVoronoi(cellsize, true, m_origPath + "\\" + m_origName + "Skel.shp");
+            if (m_skelFCls == null) { cancel(); return; }
             skeleton.InitPara();
 
             /////////////////////////////////////////////////////////////////////////////////////start axial by isovist
@@ -286,10 +288,13 @@ namespace AxialGenerator
             if (!bAddSkeleton)
             {
                 IFeatureClass skelFeatCls = saveRay2Shp(pAxialLineLst, pFormAxialIsovist.outFullFileName);
-                IFeatureLayer skelFeatLay = new FeatureLayerClass();
-                skelFeatLay.FeatureClass = skelFeatCls;
-                skelFeatLay.Name = ((IDataset)skelFeatCls).Name;
-                m_map.AddLayer(skelFeatLay);
+                if (skelFeatCls != null)
+                {
+                    IFeatureLayer skelFeatLay = new FeatureLayerClass();
+                    skelFeatLay.FeatureClass = skelFeatCls;
+                    skelFeatLay.Name = ((IDataset)skelFeatCls).Name;
+                    m_map.AddLayer(skelFeatLay);
+                }
             }
             cancel();
 
@@ -303,6 +308,7 @@ namespace AxialGenerator
         private IFeatureClass saveRay2Shp(ArrayList rayLst, string outFullFileName)
         {
             IFeatureClass pFCls = CreateFeatCls(outFullFileName, esriGeometryType.esriGeometryPolyline);
+            if (pFCls == null) return null;
             bspExtLine extensionLine = null;
             IFeatureCursor pInsertCursor;
             IFeatureBuffer pFeatBuff = null;

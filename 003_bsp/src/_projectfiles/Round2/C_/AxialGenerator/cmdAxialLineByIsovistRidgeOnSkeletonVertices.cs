@@ -145,40 +145,35 @@ namespace AxialGenerator
             Application.DoEvents();
 
 
-            IFeatureClass pFCls = ((m_mxDoc.SelectedItem as IFeatureLayer).FeatureClass as IFeatureClass);
-            bool bxo = ComFun.checkAxialFCls(pFCls);
-            if (!bxo)
+            IFeatureClass pFCls = (m_mxDoc.SelectedItem as IFeatureLayer).FeatureClass;
+            if (!ComFun.checkAxialFCls(pFCls))
                 return;
 
-            double cll = 0;
-            bool bxoxs = true;
+            double cellsize = 0;
+            bool pass = true;
 
-            m_lineBuildingFCls = ComFun.checkBuildingFCls(pFCls, out m_origName, out m_origPath, out cll, out bxoxs);
-            bxo = bxoxs;
-            if (!bxo) { pFCls = null; ComFun.setTool(m_application); return; }
+            m_lineBuildingFCls = ComFun.checkBuildingFCls(pFCls, out m_origName, out m_origPath, out cellsize, out pass);
+            if (!pass) { pFCls = null; ComFun.setTool(m_application); return; }
 
-            frmAxialIsovistAllRay fmsg = new frmAxialIsovistAllRay();
-            fmsg.pSrcFeatCls = m_lineBuildingFCls;
-            fmsg.Text = "AxialGenG - " + m_origName;
-            fmsg.cellsize = cll;
-            fmsg.outFullFileName = m_origPath + "\\" + m_origName + "Axial.shp";
-            fmsg.Init();
-            fmsg.ShowDialog();
-            bxo = fmsg.OkCancel;
-            if (!bxo)
+            frmAxialIsovistAllRay frm = new frmAxialIsovistAllRay();
+            frm.pSrcFeatCls = m_lineBuildingFCls;
+            frm.Text = "AxialGenG - " + m_origName;
+            frm.cellsize = cellsize;
+            frm.outFullFileName = m_origPath + "\\" + m_origName + "Axial.shp";
+            frm.Init();
+            frm.ShowDialog();
+            if (!frm.OkCancel)
             {
                 ComFun.delFCls(m_lineBuildingFCls);
                 return;
             }
             Application.DoEvents();
 
-            cll = fmsg.cellsize;
-            bxo = fmsg.bChkData;
+            cellsize = frm.cellsize;
 
-            if (bxo)
+            if (frm.bChkData)
             {
-                bxo = checkAddEnv(m_lineBuildingFCls, ref cll);
-                if (!bxo) { ComFun.delFCls(m_lineBuildingFCls); return; }
+                if (!checkAddEnv(m_lineBuildingFCls, ref cellsize)) { ComFun.delFCls(m_lineBuildingFCls); return; }
             }
 
             //构造bsp-tree
@@ -187,23 +182,21 @@ namespace AxialGenerator
             bsp.BuildTree(root, 0);
             DateTime s_time = DateTime.Now;
 
-            RayBucketFromVoronoi pRayBucket = new RayBucketFromVoronoi(m_lineBuildingFCls, bsp, root, cll, m_act, m_map, m_sBar);
-            bxo = ComFun.checkSkelFCls(m_origPath + "\\" + m_origName + "Skel.shp", m_map, m_act);
+            RayBucketFromVoronoi pRayBucket = new RayBucketFromVoronoi(m_lineBuildingFCls, bsp, root, cellsize, m_act, m_map, m_sBar);
+            if (!ComFun.checkSkelFCls(m_origPath + "\\" + m_origName + "Skel.shp", m_map, m_act)) return;
 
-            if (!bxo) return;
-
-            m_skelFCls = pRayBucket.SkeletonVoronoi(cll, true, m_origPath + "\\" + m_origName + "Skel.shp");
+            m_skelFCls = pRayBucket.SkeletonVoronoi(cellsize, true, m_origPath + "\\" + m_origName + "Skel.shp");
             if (m_skelFCls == null) { ComFun.delFCls(m_lineBuildingFCls); return; }
             pRayBucket.InitPara();
 
             AllRayByIsovistRidges rayByVer = new 
-                AllRayByIsovistRidges(m_skelFCls, m_lineBuildingFCls, bsp, root, pRayBucket.m_meanWidth, fmsg.insertPnt, m_act);
+                AllRayByIsovistRidges(m_skelFCls, m_lineBuildingFCls, bsp, root, pRayBucket.m_meanWidth, frm.insertPnt, m_act);
             ArrayList rayLst = rayByVer.skelRidgeLst();
             ArrayList axialLst;
 
             AllRay2AxialSeacrh axlRayByVer = new AllRay2AxialSeacrh(pRayBucket, m_skelFCls, m_act);
-            IFeatureClass fCls = axlRayByVer.AxialSearch(rayLst, fmsg.bAnimate, fmsg.overRatio, fmsg.searchType, fmsg.bGraphciDraw, out axialLst);
-            if (fmsg.bAddMap) { IFeatureClass pFC = AxialRay2Shp(axialLst, fmsg.outFullFileName); if (pFC != null) { IFeatureLayer pFLyr = new FeatureLayerClass(); pFLyr.FeatureClass = pFC; pFLyr.Name = (pFC as IDataset).Name; m_map.AddLayer(pFLyr); } }
+            IFeatureClass fCls = axlRayByVer.AxialSearch(rayLst, frm.bAnimate, frm.overRatio, frm.searchType, frm.bGraphciDraw, out axialLst);
+            if (frm.bAddMap) { IFeatureClass pFC = AxialRay2Shp(axialLst, frm.outFullFileName); if (pFC != null) { IFeatureLayer pFLyr = new FeatureLayerClass(); pFLyr.FeatureClass = pFC; pFLyr.Name = (pFC as IDataset).Name; m_map.AddLayer(pFLyr); } }
 
             m_act.PartialRefresh(esriViewDrawPhase.esriViewGeography, null, null);
 

@@ -212,8 +212,8 @@ namespace AxialGenerator
                     if(saveExtentLine.Count<m_StepPro.MaxRange) m_StepPro.Position = saveExtentLine.Count;
                     if (m_GraphDrawLn)
                     {
-                        IElement pellemet = drawPolyline(m_Act, pCurrPLine.esriRayLine,rank);
-                        lineElementList.Add(pellemet);
+                        IElement pElement = drawPolyline(m_Act, pCurrPLine.esriRayLine,rank);
+                        lineElementList.Add(pElement);
                         m_Act.PartialRefresh(esriViewDrawPhase.esriViewGraphics, null, null);
                         Application.DoEvents();
                     }
@@ -385,11 +385,9 @@ namespace AxialGenerator
                 extLine = lnLst[i] as bspExtLine;
                 lnConn(extLine, i, lnLst);
             }
-            IPolygon _tlp;
-            IPolygon _curTlp;
-            IPolygon _ttlp;
-            IGeometry _gggeo;
-            IElement _curele;
+            IPolygon bspPolyBkt;
+            IPolygon tmpBkt;
+            IElement lnEle;
             //1:Sort by connect
             for (int i = 0; i < lnLst.Count; i++)
             {
@@ -401,12 +399,12 @@ namespace AxialGenerator
                     {
                         extLine = lnLst[i] as bspExtLine;
                         lnLst[i] = lnLst[j]; lnLst[j] = extLine;
-                        _tlp = bktLst[i] as IPolygon;
-                        bktLst[i] = bktLst[j]; bktLst[j] = _tlp;
+                        bspPolyBkt = bktLst[i] as IPolygon;
+                        bktLst[i] = bktLst[j]; bktLst[j] = bspPolyBkt;
                         if (m_GraphDrawLn)
                         {
-                            _curele = lnEleLst[i] as IElement;
-                            lnEleLst[i] = lnEleLst[j]; lnEleLst[j] = _curele;
+                            lnEle = lnEleLst[i] as IElement;
+                            lnEleLst[i] = lnEleLst[j]; lnEleLst[j] = lnEle;
                         }
                     }
                 }
@@ -414,21 +412,21 @@ namespace AxialGenerator
             //2:Min
             for (int i = 0; i < lnLst.Count; i++)
             {
-                IRelationalOperator _rloper = (lnLst[i] as bspExtLine).esriRayLine as IRelationalOperator;
-                _tlp = null;
+                IRelationalOperator otherLn = (lnLst[i] as bspExtLine).esriRayLine as IRelationalOperator;
+                bspPolyBkt = null;
                 for (int j = 0; j < bktLst.Count; j++)
                 {
                     if (i == j) continue;
-                    _ttlp = bktLst[j] as IPolygon; _gggeo = _ttlp;
-                    if (!_rloper.Disjoint(_gggeo))
+                    tmpBkt = bktLst[j] as IPolygon;
+                    if (!otherLn.Disjoint(tmpBkt))
                     {
-                        if (_tlp == null)
-                            _tlp = _ttlp;
+                        if (bspPolyBkt == null)
+                            bspPolyBkt = tmpBkt;
                         else
-                            _tlp = (_tlp as ITopologicalOperator).Union(_gggeo) as IPolygon;
+                            bspPolyBkt = (bspPolyBkt as ITopologicalOperator).Union(tmpBkt) as IPolygon;
                     }
                 }
-                if (_tlp != null && (_tlp as IRelationalOperator).Contains((lnLst[i] as bspExtLine).esriRayLine))
+                if (bspPolyBkt != null && (bspPolyBkt as IRelationalOperator).Contains((lnLst[i] as bspExtLine).esriRayLine))
                 {
                     lnLst.Remove(lnLst[i]);
                     bktLst.Remove(bktLst[i]);
@@ -444,12 +442,12 @@ namespace AxialGenerator
         }
         private int lnConn(bspExtLine currExtLn, int idx, ArrayList lnLst)
         {
-            IRelationalOperator _roper = currExtLn.esriRayLine as IRelationalOperator;
+            IRelationalOperator otherLn = currExtLn.esriRayLine as IRelationalOperator;
             int conn = 0;
             for (int i = 0; i < lnLst.Count; i++)
             {
                 if (idx == i) continue;
-                if (!_roper.Disjoint((lnLst[i] as bspExtLine).esriRayLine))
+                if (!otherLn.Disjoint((lnLst[i] as bspExtLine).esriRayLine))
                     conn++;
             }
             currExtLn.connectivity = conn;

@@ -291,7 +291,7 @@ namespace AxialGenerator
 
             ArrayList pArrFIDconnect = new ArrayList();
             int k = 0;
-            int iTotalCook = vrRegionFeatCls.FeatureCount(null);
+            int iTotalCount = vrRegionFeatCls.FeatureCount(null);
             IFeatureCursor pFeatCursor = vrRegionFeatCls.Search(null, false);
             IFeatureCursor pFeatCursor2;
             IFeature pFeat = pFeatCursor.NextFeature();
@@ -363,7 +363,7 @@ namespace AxialGenerator
                 }
 
                 k += 1;
-                m_StepPro.Message = "Extracting skeleton for closed space " + k.ToString() + " of " + iTotalCook.ToString();
+                m_StepPro.Message = "Extracting skeleton for closed space " + k.ToString() + " of " + iTotalCount.ToString();
                 m_StepPro.Position = k;
 
                 pFeat = pFeatCursor.NextFeature();

@@ -198,7 +198,7 @@ namespace AxialGenerator
 
         public override void OnKeyDown(int keyCode, int Shift)
         {
-            if (keyCode == 27)
+            if (keyCode == (int)Keys.Escape)
             {
                 try
                 {

@@ -1060,9 +1060,9 @@ namespace AxialGenerator
 			}
 			int preID = EndSkel.rightBuilgingID;
 			if(preID == buildingID) preID = EndSkel.leftBuildingID;
-			IPolyline flrLn = null, fToLn = null, fSkelLn = null;
+			IPolyline fFrmLn = null, fToLn = null, fSkelLn = null;
 			IPoint fFromPoint = null;
-			Skel2Building(EndSkelLn, preID, out fSkelLn, out fFromPoint, out flrLn, out fToLn);
+			Skel2Building(EndSkelLn, preID, out fSkelLn, out fFromPoint, out fFrmLn, out fToLn);
 			if (pToLn != null) pToLn.ReverseOrientation();
 			if (fSkelLn != null && fSkelLn.Length > 0)
 			{

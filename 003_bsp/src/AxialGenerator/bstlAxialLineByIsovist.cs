@@ -223,7 +223,7 @@ namespace AxialGenerator
         {
             if (m_StartPoint == null) return;
             m_CurPoint = this.m_act.ScreenDisplay.DisplayTransformation.ToMapPoint(X, Y);
-            if (((IRelationalOperator)m_StartPoint).Contains((IGeometry)m_CurPoint)) return;
+            if (((IRelationalOperator)m_StartPoint).Contains(m_CurPoint)) return;
             IPolyline pLine = ComFun.get2PtLine(m_StartPoint, m_CurPoint);
 
             draw(pLine);
@@ -232,7 +232,7 @@ namespace AxialGenerator
         public override void OnMouseUp(int Button, int Shift, int X, int Y)
         {
             if (m_StartPoint == null || m_CurPoint == null) return;
-            if (((IRelationalOperator)m_StartPoint).Contains((IGeometry)m_CurPoint)) return;
+            if (((IRelationalOperator)m_StartPoint).Contains(m_CurPoint)) return;
             IPolyline pLine =  ComFun.get2PtLine(m_StartPoint, m_CurPoint);
             if (!ComFun.LnInterFeatCls(m_lineBuildingFCls, pLine))
             {

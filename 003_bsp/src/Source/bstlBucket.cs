@@ -306,7 +306,7 @@ namespace AxialGenerator
 
             m_CurrLineEle = new LineElementClass();
             ILineSymbol pLS = new CartographicLineSymbolClass();
-            pLS.Width = (double)1.5;
+            pLS.Width = 1.5;
             IRgbColor pLRGB = new RgbColorClass();
             pRGB.Transparency = 20;
             pRGB.Red = 250;

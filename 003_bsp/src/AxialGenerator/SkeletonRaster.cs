@@ -75,12 +75,7 @@ namespace AxialGenerator
 
             vrRegionFeatCls = getVoroRegoin();
             EnvFID = -1;
-            if (vrRegionFeatCls == null)
-            {
-                m_ProDlg.HideDialog();
-                return false;
-            }
-            bool bValid = ValidateSkeleton(vrRegionFeatCls, m_SourceFeatCls,
+            bool bValid = vrRegionFeatCls != null && ValidateSkeleton(vrRegionFeatCls, m_SourceFeatCls,
                 buildingVrPlgLst, buildingVrRingLst, out EnvFID);
 
             if (!bValid)

@@ -214,7 +214,6 @@ namespace AxialGenerator
 
         public override void OnMouseDown(int Button, int Shift, int X, int Y)
         {
-            m_CurPoint = null;
             m_StartPoint = this.m_act.ScreenDisplay.DisplayTransformation.ToMapPoint(X, Y);
             if (m_EnvGeo != null && !((IRelationalOperator)m_StartPoint).Within(m_EnvGeo)) m_StartPoint = null;
         }
@@ -231,7 +230,8 @@ namespace AxialGenerator
 
         public override void OnMouseUp(int Button, int Shift, int X, int Y)
         {
-            if (m_StartPoint == null || m_CurPoint == null) return;
+            if (m_StartPoint == null) return;
+            m_CurPoint = this.m_act.ScreenDisplay.DisplayTransformation.ToMapPoint(X, Y);
             if (((IRelationalOperator)m_StartPoint).Contains(m_CurPoint)) return;
             IPolyline pLine =  ComFun.get2PtLine(m_StartPoint, m_CurPoint);
             if (!ComFun.LnInterFeatCls(m_lineBuildingFCls, pLine))

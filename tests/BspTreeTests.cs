@@ -31,5 +31,14 @@ namespace AxialGenerator.Tests
             Assert.Equal(hx, hit.x, 3);
             Assert.Equal(hy, hit.y, 3);
         }
+
+        [Fact]
+        public void TheFeatureTreesRayWalkReachesTheLeaves()
+        {
+            var tree = new BSP_Tree(Layout.Write(Layout.NewFolder(), "grid", Grid), null);
+            tree.BuildTree(tree.root);
+            var ray = new BSP_Ray(20, 17.5, 1, 0);
+            Assert.True(System.Threading.Tasks.Task.Run(() => tree.rayTreeIntersect(ray, tree.root, 0, 80)).Wait(5000));
+        }
     }
 }

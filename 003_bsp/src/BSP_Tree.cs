@@ -61,8 +61,10 @@ namespace AxialGenerator
             while (currentNode != null)
             {
                 dist = dist2Partition(currentNode.partition, ray);
-                if (dist < 0 || dist > max) continue;
-                else if (dist < min) continue;
+                BSP_Node nearChild = (currentNode.partition.axis == EnumAxis.X_axis ? ray.origin.x : ray.origin.y) <= currentNode.partition.pValue ? currentNode.front : currentNode.back;
+                if (dist < 0 || dist > max) currentNode = nearChild;
+                else if (dist < min) currentNode = nearChild == currentNode.front ? currentNode.back : currentNode.front;
+                else { currentNode = nearChild; max = dist; }
             }
         }
 
